@@ -654,7 +654,7 @@ internal partial class Module1
     }
     internal static unsafe KingOfMonsters.ElementCursor* ReadGdIterator(KingOfMonsters.ElementCursor** _It)
     {
-        return *((KingOfMonsters.ElementCursor***)_It);
+        return *((KingOfMonsters.ElementCursor**)_It);
     }
     internal static unsafe long ReadLongIndex(long* idx)
     {

@@ -1,7 +1,5 @@
 using System;
 
-namespace KingOfMonsters
-{
     internal unsafe partial class Module1
     {
         internal static Eigen.sp* Initialize(Eigen.sp* self)
@@ -1388,4 +1386,3 @@ namespace KingOfMonsters
             return *(int**)self + index;
         }
     }
-}
