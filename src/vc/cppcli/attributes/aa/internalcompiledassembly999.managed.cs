@@ -811,6 +811,12 @@ namespace KingOfMonsters
             // the cleared pointer would make that attempt a no-op anyway.
             System.GC.SuppressFinalize(this);
         }
+
+
+        ~mySparseVector()
+        {
+            this.Dispose(false);
+        }
     }
 }
 
@@ -867,6 +873,12 @@ namespace KingOfMonsters
         {
             this.Dispose(true);
             System.GC.SuppressFinalize(this);
+        }
+
+
+        ~LltFactorization()
+        {
+            this.Dispose(false);
         }
     }
 }
@@ -931,6 +943,12 @@ namespace KingOfMonsters
         {
             this.Dispose(true);
             System.GC.SuppressFinalize(this);
+        }
+
+
+        ~myPermutation()
+        {
+            this.Dispose(false);
         }
     }
 }
@@ -1085,6 +1103,12 @@ namespace KingOfMonsters
             this.Dispose(true);
             System.GC.SuppressFinalize(this);
         }
+
+
+        ~myCuda()
+        {
+            this.Dispose(false);
+        }
     }
 }
 
@@ -1150,6 +1174,12 @@ namespace KingOfMonsters
         {
             this.Dispose(true);
             System.GC.SuppressFinalize(this);
+        }
+
+
+        ~myDoubleArray()
+        {
+            this.Dispose(false);
         }
     }
 }
@@ -1248,6 +1278,12 @@ namespace KingOfMonsters
         {
             this.Dispose(true);
             System.GC.SuppressFinalize(this);
+        }
+
+
+        ~myIntArray()
+        {
+            this.Dispose(false);
         }
     }
 }
