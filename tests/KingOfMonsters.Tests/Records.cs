@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace KingOfMonsters.Tests
@@ -12,7 +13,7 @@ namespace KingOfMonsters.Tests
         {
             byte* record = (byte*)NativeMemory.Alloc(16);
             T* data = (T*)NativeMemory.Alloc((nuint)(values.Length * sizeof(T)));
-            values.AsSpan().CopyTo(new System.Span<T>(data, values.Length));
+            values.AsSpan().CopyTo(new Span<T>(data, values.Length));
             *(T**)record = data;
             *(long*)(record + 8) = values.Length;
             return record;
