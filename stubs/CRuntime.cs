@@ -332,12 +332,9 @@ internal partial class Module1
             {
                 destructor(p);
             }
-            catch (Exception e) when (first == null)
+            catch (Exception e)
             {
-                first = e;
-            }
-            catch (Exception)
-            {
+                first ??= e;
             }
         }
         if (first != null)

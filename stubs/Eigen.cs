@@ -1,6 +1,6 @@
 // Stand-in for Eigen (the C++ template library this module was compiled from): the Eigen types the
-// module names, opaque records it reaches only through pointers and byte offsets, and the Eigen
-// routines it calls but does not hold.
+// module names, opaque records it reaches only through pointers and byte offsets. The Eigen routines
+// it calls are in EigenSparse.cs, EigenDenseA.cs and EigenDenseB.cs.
 using System.Runtime.InteropServices;
 
 namespace Eigen
