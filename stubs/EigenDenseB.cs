@@ -35,20 +35,8 @@ internal partial class Module1
 
     internal static unsafe void wka(Eigen.FixedRecord83* dst, Eigen.qx* src, Eigen.@internal.aek* func)
     {
-        long rows = *(long*)((byte*)src + 8);
-        long cols = *(long*)((byte*)src + 16);
-        long* size = (long*)((byte*)dst + 8);
-        if (size[0] != rows || size[1] != cols)
-        {
-            if (size[0] * size[1] != rows * cols)
-            {
-                free(*(void**)dst);
-                *(void**)dst = rows * cols > 0 ? qmx((ulong)(rows * cols) * 8) : null;
-            }
-            size[0] = rows;
-            size[1] = cols;
-        }
-        CopyCoefficients(*(double**)dst, rows, *(double**)src, rows, rows, cols);
+        // A plain matrix into a resizable MatrixXd is the MatrixXd copy-assign.
+        DenseCopyAssign((byte*)dst, (byte*)src, true, 8);
     }
 
     internal static unsafe void wkf(Eigen.GenericView* dst, Eigen.atv* src, Eigen.@internal.aek* func)

@@ -168,7 +168,7 @@ internal partial class Module1
 
     internal static unsafe void swb(Eigen.ky* self, Eigen.GenericView* dst)
     {
-        Module1.PermuteInPlace(*(long**)self, *(long*)((byte*)self + 8), *(double**)dst, false);
+        Module1.swc(self, (Eigen.FixedRecord84*)dst);
     }
 
     internal static unsafe void PermuteInPlace(long* idx, long n, double* x, bool inverse)
