@@ -59,7 +59,8 @@ internal partial class Module1
         {
             return self;
         }
-        if (N != 0 && Module1.cudaMalloc((void**)(record + 24), (ulong)N * 8) != cudaSuccess)
+        // As in myIntArray, a count past 2^61 - 1 asks for ulong.MaxValue bytes, which no allocation meets.
+        if (N != 0 && Module1.cudaMalloc((void**)(record + 24), (ulong)N <= 2305843009213693951ul ? (ulong)N * 8 : ulong.MaxValue) != cudaSuccess)
         {
             return self;
         }

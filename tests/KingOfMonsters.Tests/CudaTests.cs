@@ -27,6 +27,10 @@ namespace KingOfMonsters.Tests
             Assert.True(cuda.isValid());
             cuda.dispose();
             cuda.Dispose();
+
+            // N doubles past 2^61 - 1 cannot be counted in bytes, so no buffer is allocated.
+            using var huge = WithDevices("20:1500000", 1L << 61);
+            Assert.False(huge.isValid());
         }
 
         [Fact]
