@@ -132,6 +132,7 @@ internal partial class Module1
         Module1.IsStateActive = true;
         Module1.qgx = true;
         Module1.qhf = true;
+        Module1.InitializeDefaultAppDomain(languageSupport);
         if (Module1.__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
         {
             Module1.__scrt_current_native_startup_state = __scrt_native_startup_state.initialized;
