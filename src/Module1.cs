@@ -120,8 +120,7 @@ internal static unsafe void ResetNoncopyable(Eigen.@internal.noncopyable* self)
 /// </summary>
 internal static unsafe bool AreDoublesDifferent(double* x, double* y)
 {
-bool _return_value = *x != *y;
-return _return_value;
+return *x != *y;
 }
 
 internal static void NoOpMarker()
@@ -173,8 +172,7 @@ return 1E-12;
 internal static unsafe double ReadLowDouble(__m128d* a)
 {
 // Only the low 64-bit lane of the 128-bit register value is returned.
-double _return_value = *(double*)a;
-return _return_value;
+return *(double*)a;
 }
 
 internal static unsafe Eigen.@internal.all_t* GetAllTag(Eigen.@internal.all_t* x)
@@ -191,8 +189,7 @@ Module1.drq = Module1.drx;
 internal static long PositiveOrFallback(long a, long b)
 {
 // Zero counts as not positive, so a of 0 gives b.
-long _return_value = a > 0L ? a : b;
-return _return_value;
+return a > 0L ? a : b;
 }
 
 /// <summary>
@@ -228,8 +225,7 @@ else
 /// </summary>
 internal static int GetThreadCount()
 {
-int _return_value = Module1.dse <= 0 ? Module1.omp_get_max_threads() : Module1.dse;
-return _return_value;
+return Module1.dse <= 0 ? Module1.omp_get_max_threads() : Module1.dse;
 }
 
 internal static unsafe void* AllocateSizeBlock(ulong size)
@@ -531,8 +527,7 @@ internal static unsafe void InvertMemCValue(KingOfMonsters._memC* self, double* 
 
 internal static unsafe double ReadMemCValue(KingOfMonsters._memC* self, double* m)
 {
-double _return_value = *m;
-return _return_value;
+return *m;
 }
 
 internal static unsafe void* DisposeMemC(KingOfMonsters._memC* self, uint flags)
@@ -559,8 +554,7 @@ internal static unsafe Eigen.ColumnVector* GetFwElementAt(std.CdContainer* self,
 {
 // Elements are laid out 72 bytes apart from the data pointer at offset 0; for example, _Pos 3 sits
 // at data + 216. No bounds check is done.
-Eigen.ColumnVector* _return_value = (Eigen.ColumnVector*)(*(long*)self + (long)(_Pos * 72UL));
-return _return_value;
+return (Eigen.ColumnVector*)(*(long*)self + (long)(_Pos * 72UL));
 }
 
 internal static unsafe void ResetFw(std.CdContainer* self)
@@ -584,21 +578,18 @@ internal static unsafe void ResetGc(Eigen.gc* self)
 
 internal static unsafe int* GetGdAsInt(KingOfMonsters.ElementCursor* self)
 {
-int* _return_value = (int*)self;
-return _return_value;
+return (int*)self;
 }
 
 internal static unsafe KingOfMonsters.ElementCursor* GetCeElementAt(std.ElementAllocatorBase* self, ulong _Pos)
 {
 // Elements have a 16-byte stride, which matches AllocateGdBlock; _Pos 2 is at data + 32.
-KingOfMonsters.ElementCursor* _return_value = (KingOfMonsters.ElementCursor*)(*(long*)self + (long)(_Pos * 16UL));
-return _return_value;
+return (KingOfMonsters.ElementCursor*)(*(long*)self + (long)(_Pos * 16UL));
 }
 
 internal static unsafe KingOfMonsters.ElementCursor* GetCeData(std.ElementAllocatorBase* self)
 {
-KingOfMonsters.ElementCursor* _return_value = (KingOfMonsters.ElementCursor*)*(long*)self;
-return _return_value;
+return (KingOfMonsters.ElementCursor*)*(long*)self;
 }
 
 internal static unsafe void AssignCeValue(std.ElementAllocatorBase* self, KingOfMonsters.ElementCursor* _Val)
@@ -613,8 +604,7 @@ Module1.rdo(self);
 
 internal static unsafe Eigen.gg* GetGhElementAt(std.GgContainer* self, ulong _Pos)
 {
-Eigen.gg* _return_value = (Eigen.gg*)(*(long*)self + (long)(_Pos * 16UL));
-return _return_value;
+return (Eigen.gg*)(*(long*)self + (long)(_Pos * 16UL));
 }
 
 internal static unsafe std.GenericRange* CopyGhIterator(std.GgContainer* self, std.GenericRange* _Result)
@@ -653,14 +643,12 @@ return self;
 internal static unsafe std.GgContainer* GetGwElementAt(std.gw* self, ulong _Pos)
 {
 // Elements have a 24-byte stride with no bounds check.
-std.GgContainer* _return_value = (std.GgContainer*)(*(long*)self + (long)(_Pos * 24UL));
-return _return_value;
+return (std.GgContainer*)(*(long*)self + (long)(_Pos * 24UL));
 }
 
 internal static unsafe Eigen.GenericMatrix* GetGxElementAt(std.gx* self, ulong _Pos)
 {
-Eigen.GenericMatrix* _return_value = (Eigen.GenericMatrix*)(*(long*)self + (long)(_Pos * 72UL));
-return _return_value;
+return (Eigen.GenericMatrix*)(*(long*)self + (long)(_Pos * 72UL));
 }
 
 internal static unsafe Eigen.FixedRecord83* AssignCcMatrix(Eigen.FixedRecord83* self, Eigen.FixedRecord83* other)
@@ -692,16 +680,14 @@ return self;
 
 internal static unsafe double* GetFjData(Eigen.FixedRecord100* self)
 {
-double* _return_value = (double*)*(long*)self;
-return _return_value;
+return (double*)*(long*)self;
 }
 
 internal static unsafe double* GetFjElementAt(Eigen.FixedRecord100* self, long index)
 {
 // The data pointer sits at offset 0 and each double takes 8 bytes, so index 5 is at data + 40. A
 // negative index reads before the buffer.
-double* _return_value = (double*)(*(long*)self + index * 8L);
-return _return_value;
+return (double*)(*(long*)self + index * 8L);
 }
 
 internal static unsafe void FreeHfStorage(Eigen.HandleFrame* self)
@@ -734,8 +720,7 @@ Module1.free((void*)*(long*)self);
 internal static unsafe int* GetHyElementAt(std.IntContainer* self, ulong _Pos)
 {
 // The stride is 4 bytes per int; _Pos 10 is at data + 40.
-int* _return_value = (int*)(*(long*)self + (long)(_Pos * 4UL));
-return _return_value;
+return (int*)(*(long*)self + (long)(_Pos * 4UL));
 }
 
 internal static unsafe void AssignHyValue(std.IntContainer* self, int* _Val)
@@ -778,8 +763,7 @@ return (__m128i*)self;
 /// </summary>
 internal static unsafe bool AreDoublesNotEqual(std.ij* self, double* _Left, double* _Right)
 {
-bool _return_value = *_Left != *_Right;
-return _return_value;
+return *_Left != *_Right;
 }
 
 internal static unsafe std.GenericRange* InitGjIterator(std.GenericRange* self, Eigen.gg* _Px, std._Container_base0* _Pcont)
@@ -806,8 +790,7 @@ return _Val;
 /// </summary>
 internal static unsafe void FreeKbStorage(std.kb* self)
 {
-ulong* _Swaped = (ulong*)self;
-ulong _Ptr = *_Swaped;
+ulong _Ptr = *(ulong*)self;
 if (_Ptr != 0UL)
 {
 Module1.rdc(_Ptr);
@@ -904,8 +887,7 @@ internal static unsafe void ResetKl(Eigen.kl* self)
 
 internal static unsafe double* GetGnElementAt(Eigen.@internal.gn* self, long i)
 {
-double* _return_value = (double*)(*(long*)self + i * 8L);
-return _return_value;
+return (double*)(*(long*)self + i * 8L);
 }
 
 internal static unsafe Eigen.GenericMatrix* CastToGm(Eigen.go* self)
@@ -926,8 +908,7 @@ return self;
 
 internal static unsafe double* GetGuPointer(Eigen.GenericView* self, double* ptr)
 {
-double* _return_value = ptr;
-return _return_value;
+return ptr;
 }
 
 internal static unsafe Eigen.gv* AssignGvMatrix(Eigen.gv* self, Eigen.gv* other)
@@ -942,8 +923,7 @@ return self;
 
 internal static unsafe long GetKqValue(Eigen.@internal.kq* self)
 {
-long _return_value = *(long*)self;
-return _return_value;
+return *(long*)self;
 }
 
 internal static unsafe Eigen.@internal.kq* SetKqValue(Eigen.@internal.kq* self, long value)
@@ -964,8 +944,7 @@ return self;
 
 internal static unsafe bool ReadKsFlag(Eigen.VectorSource* self)
 {
-bool _return_value = *(sbyte*)self != 0;
-return _return_value;
+return *(sbyte*)self != 0;
 }
 
 internal static unsafe Eigen.ColumnVector* CastToCdFromKs(Eigen.VectorSource* self)
@@ -980,8 +959,7 @@ return (Eigen.ColumnVector*)self;
 
 internal static unsafe double* GetKvElementAt(Eigen.@internal.kv* self, long i)
 {
-double* _return_value = (double*)(*(long*)self + i * 8L);
-return _return_value;
+return (double*)(*(long*)self + i * 8L);
 }
 
 internal static void NoOpMarkerB()
@@ -1011,8 +989,7 @@ return self;
 
 internal static unsafe double* GetHbData(Eigen.HandleBlock* self)
 {
-double* _return_value = (double*)*(long*)self;
-return _return_value;
+return (double*)*(long*)self;
 }
 
 internal static unsafe Eigen.FixedRecord83* CastToCc(Eigen.kx* self)
@@ -1032,8 +1009,7 @@ return self;
 
 internal static unsafe double* GetHfData(Eigen.HandleFrame* self)
 {
-double* _return_value = (double*)*(long*)self;
-return _return_value;
+return (double*)*(long*)self;
 }
 
 internal static unsafe long ReturnOne(Eigen.ht* self)
@@ -1089,15 +1065,13 @@ internal static unsafe sbyte* AllocateLcBuffer(std.WideString* self, ulong _Coun
 {
 // Buffers of 4096 bytes or more come from syz and smaller ones from new; a zero count returns
 // null, so callers must accept a null buffer for empty input.
-void* _return_value = _Count >= 4096UL ? Module1.syz(_Count) : (_Count != 0UL ? Module1.@new(_Count) : null);
-return (sbyte*)_return_value;
+return (sbyte*)(_Count >= 4096UL ? Module1.syz(_Count) : (_Count != 0UL ? Module1.@new(_Count) : null));
 }
 
 internal static unsafe ulong* MaxUlongPointer(ulong* _Left, ulong* _Right)
 {
 // Ties return _Left.
-ulong* _return_value = *_Left >= *_Right ? _Left : _Right;
-return _return_value;
+return *_Left >= *_Right ? _Left : _Right;
 }
 
 internal static int MinusOne()
@@ -1109,35 +1083,30 @@ internal static unsafe int NormalizeMetaValue(int* _Meta)
 {
 int _Ch = *_Meta;
 // A value of -1 is mapped to 0, and every other value, including 0, passes through unchanged.
-int _return_value = _Ch == MinusOne() ? 0 : _Ch;
-return _return_value;
+return _Ch == MinusOne() ? 0 : _Ch;
 }
 
 internal static unsafe bool AreIntsEqual(int* _Left, int* _Right)
 {
-bool _return_value = *_Left == *_Right;
-return _return_value;
+return *_Left == *_Right;
 }
 
 internal static unsafe int ReadCharAsInt(sbyte* _Ch)
 {
 // The byte is read as unsigned before widening, so 0xFF gives 255 rather than -1 and never matches
 // the -1 sentinel.
-int _return_value = (byte)*_Ch;
-return _return_value;
+return (byte)*_Ch;
 }
 
 internal static unsafe sbyte ReadMetaAsSbyte(int* _Meta)
 {
 // This keeps only the low byte of the int; for example, 0x141 becomes 0x41.
-sbyte _return_value = (sbyte)*_Meta;
-return _return_value;
+return (sbyte)*_Meta;
 }
 
 internal static unsafe bool AreSbytesEqual(sbyte* _Left, sbyte* _Right)
 {
-bool _return_value = *_Left == *_Right;
-return _return_value;
+return *_Left == *_Right;
 }
 
 internal static unsafe void ResetLi(Eigen.@internal.li* self)
@@ -1247,8 +1216,7 @@ internal static unsafe void ResetMd(Eigen.@internal.md* self)
 
 internal static unsafe long* GetMbElementAt(Eigen.@internal.mb* self, long index)
 {
-long* _return_value = (long*)(*(long*)self + index * 8L);
-return _return_value;
+return (long*)(*(long*)self + index * 8L);
 }
 
 internal static unsafe void ResetMe(Eigen.@internal.me* self)
@@ -1257,16 +1225,14 @@ internal static unsafe void ResetMe(Eigen.@internal.me* self)
 
 internal static unsafe double* GetMaElementAt(Eigen.@internal.ma* self, long index)
 {
-double* _return_value = (double*)(*(long*)self + index * 8L);
-return _return_value;
+return (double*)(*(long*)self + index * 8L);
 }
 
 internal static unsafe double* GetMaCellAt(Eigen.@internal.ma* self, long row, long col)
 {
 // Only row moves the address, and col is not used, so this indexes a single column or flat array;
 // row 3 gives data + 24.
-double* _return_value = (double*)(*(long*)self + row * 8L);
-return _return_value;
+return (double*)(*(long*)self + row * 8L);
 }
 
 internal static unsafe void ResetMf(Eigen.@internal.mf* self)
@@ -1282,21 +1248,18 @@ internal static unsafe void ResetMg(Eigen.@internal.mg* self)
 /// </summary>
 internal static unsafe int** CastToIntPointerArray(Eigen.@internal.mh* self)
 {
-int** _return_value = (int**)self;
-return _return_value;
+return (int**)self;
 }
 
 internal static unsafe double** CastToDoublePointerArray(Eigen.@internal.mi* self)
 {
-double** _return_value = (double**)self;
-return _return_value;
+return (double**)self;
 }
 
 internal static unsafe double* GetMdCellAt(Eigen.@internal.md* self, long row, long col)
 {
 // As in GetMaCellAt, col does not affect the address.
-double* _return_value = (double*)(*(long*)self + row * 8L);
-return _return_value;
+return (double*)(*(long*)self + row * 8L);
 }
 
 internal static unsafe void ResetMk(Eigen.@internal.mk* self)
@@ -1325,8 +1288,7 @@ Module1.qlg();
 ulong _Size = _Count * 8UL;
 // Requests of 4096 bytes or more go through syz and smaller ones through new, so the release path
 // must match the size class; a zero count yields null rather than a zero-length block.
-void* _return_value = _Size >= 4096UL ? Module1.syz(_Size) : (_Size != 0UL ? Module1.@new(_Size) : null);
-return (Eigen.ColumnVector**)_return_value;
+return (Eigen.ColumnVector**)(_Size >= 4096UL ? Module1.syz(_Size) : (_Size != 0UL ? Module1.@new(_Size) : null));
 }
 
 internal static unsafe std.AllocatorRef* CastToFx(std.CdContainer* self)
@@ -1391,8 +1353,7 @@ if (_Count > 1152921504606846975UL)
 Module1.qlg();
 }
 ulong _Size = _Count * 16UL;
-void* _return_value = _Size >= 4096UL ? Module1.syz(_Size) : (_Size != 0UL ? Module1.@new(_Size) : null);
-return (KingOfMonsters.ElementCursor*)_return_value;
+return (KingOfMonsters.ElementCursor*)(_Size >= 4096UL ? Module1.syz(_Size) : (_Size != 0UL ? Module1.@new(_Size) : null));
 }
 
 internal static unsafe Eigen.mp* ClearMpFlag(Eigen.mp* self)
@@ -1524,7 +1485,7 @@ internal static unsafe void AssignEgValue(std.ValueHolder* self, std.ValueHolder
 internal static unsafe ulong GetEgMaxSize(std.ValueHolder* self)
 {
 // The limit is long.MaxValue, so any size reported here still fits in a signed 64-bit length.
-return 9223372036854775807UL;
+return long.MaxValue;
 }
 
 internal static unsafe std.WideString* GetLcSelf(std.WideString* self)
@@ -1556,7 +1517,6 @@ return self;
 
 internal static unsafe long** CastToLongPointerArray(Eigen.@internal.ob* self)
 {
-long** _return_value = (long**)self;
-return _return_value;
+return (long**)self;
 }
 }
