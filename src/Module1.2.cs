@@ -259,7 +259,7 @@ internal partial class Module1
         long* _Result = default;
         // When the right value is greater than or equal to the left, the left pointer is returned,
         // so this yields the pointer to the smaller value, with ties going to the left.
-        _Result = ((long)(*_Right) >= (long)(*_Left)) ? _Left : _Right;
+        _Result = (*_Right >= *_Left) ? _Left : _Right;
         return _Result;
     }
     internal static unsafe void SwapInts(int* _Left, int* _Right)
@@ -296,7 +296,7 @@ internal partial class Module1
     {
         long* _Result = default;
         // This returns the pointer to the larger value, and ties go to the left pointer.
-        _Result = ((long)(*_Left) >= (long)(*_Right)) ? _Left : _Right;
+        _Result = (*_Left >= *_Right) ? _Left : _Right;
         return _Result;
     }
     internal static unsafe std.chrono.DurationValue* AssignChronoFromLong(std.chrono.DurationValue* self, long* _Val)
@@ -401,7 +401,7 @@ internal partial class Module1
     }
     internal static unsafe void AssignCdPointer(std.CdAllocatorRef* allocator, Eigen.ColumnVector** _Ptr, Eigen.ColumnVector** _Val)
     {
-        *((Eigen.ColumnVector***)_Ptr) = *((Eigen.ColumnVector***)_Val);
+        *_Ptr = *_Val;
     }
     internal static unsafe std.CdAllocatorRef* ReturnKcPointer(std.CdAllocatorRef* _Arg)
     {
@@ -412,7 +412,7 @@ internal partial class Module1
         Eigen.ColumnVector** _Result = default;
         // The old value is read before the overwrite so that it can be returned. Reversing these
         // two steps would lose it.
-        _Result = *((Eigen.ColumnVector***)_Val);
+        _Result = *_Val;
         *((void***)_Val) = *((void***)_New_val);
         return _Result;
     }
@@ -425,7 +425,7 @@ internal partial class Module1
         sbyte** _Result = default;
         // The stored pointers themselves are compared as unsigned addresses, not the bytes they
         // point to. The higher address wins, and ties go to the left pointer.
-        _Result = unchecked((ulong)(*((sbyte***)_Left)) >= (ulong)(*((sbyte***)_Right))) ? _Left : _Right;
+        _Result = unchecked((ulong)*_Left >= (ulong)*_Right) ? _Left : _Right;
         return _Result;
     }
     internal static unsafe sbyte* ReturnSbytePointer(sbyte* _Ptr)
@@ -541,16 +541,16 @@ internal partial class Module1
     {
         int* _Tmp = default;
         // The pointer values are swapped, not the data they point to.
-        _Tmp = *((int**)_Left);
-        *((int**)_Left) = *((int**)_Right);
-        *((int**)_Right) = _Tmp;
+        _Tmp = *_Left;
+        *_Left = *_Right;
+        *_Right = _Tmp;
     }
     internal static unsafe void SwapDoublePointers(double** _Left, double** _Right)
     {
         double* _Tmp = default;
-        _Tmp = *((double**)_Left);
-        *((double**)_Left) = *((double**)_Right);
-        *((double**)_Right) = _Tmp;
+        _Tmp = *_Left;
+        *_Left = *_Right;
+        *_Right = _Tmp;
     }
     internal static unsafe int LongPointerToInt(long* idx)
     {
@@ -570,11 +570,11 @@ internal partial class Module1
     }
     internal static unsafe void AssignSbytePointer(sbyte** _Obj, sbyte** _Newval)
     {
-        *((sbyte***)_Obj) = *((sbyte***)_Newval);
+        *_Obj = *_Newval;
     }
     internal static unsafe void AssignSbytePointerAlt(sbyte** _Obj, sbyte** _Newval)
     {
-        *((sbyte***)_Obj) = *((sbyte***)_Newval);
+        *_Obj = *_Newval;
     }
     internal static ulong ReturnCount(ulong _Count)
     {
@@ -619,9 +619,9 @@ internal partial class Module1
     internal static unsafe void SwapLongPointers(long** _Left, long** _Right)
     {
         long* _Tmp = default;
-        _Tmp = *((long**)_Left);
-        *((long**)_Left) = *((long**)_Right);
-        *((long**)_Right) = _Tmp;
+        _Tmp = *_Left;
+        *_Left = *_Right;
+        *_Right = _Tmp;
     }
     internal static unsafe void NoOpMx(Eigen.FixedRecord55* self, void* unused)
     {
@@ -654,7 +654,7 @@ internal partial class Module1
     }
     internal static unsafe KingOfMonsters.ElementCursor* ReadGdIterator(KingOfMonsters.ElementCursor** _It)
     {
-        return *((KingOfMonsters.ElementCursor**)_It);
+        return *_It;
     }
     internal static unsafe long ReadLongIndex(long* idx)
     {

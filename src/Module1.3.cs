@@ -99,7 +99,7 @@ partial class Module1
         // buffer and adds index * 8, the size of a double. For example, base 0x1000 and index 3
         // give 0x1018. There is no bounds check, so the caller must keep index within the buffer;
         // a negative index walks backwards past the start.
-        return ( ( double* )(*((long*)( a )) + index * (long)( 8L ) ) );
+        return ( ( double* )(*((long*)( a )) + index * 8L ) );
     }
     internal static unsafe double MultiplyPointees( Eigen.@internal.ayq* a, double* x, double* y )
     {
@@ -146,7 +146,7 @@ partial class Module1
         // Uses the same layout as ElementAddressMa: the first 8 bytes hold the base address and
         // each element is 8 bytes wide. Index 0 returns the base itself, and no range check is
         // made.
-        return ( ( double* )(*((long*)( a )) + index * (long)( 8L ) ) );
+        return ( ( double* )(*((long*)( a )) + index * 8L ) );
     }
     internal static unsafe Eigen.@internal.awv* PassThroughAwv( Eigen.@internal.awv* a )
     {
@@ -177,7 +177,7 @@ partial class Module1
     {
         // The stride is 8 because the elements here are longs, which are also 8 bytes. The layout
         // is the same as the double helpers: the first 8 bytes hold the base address.
-        return ( ( long* )(*((long*)( a )) + index * (long)( 8L ) ) );
+        return ( ( long* )(*((long*)( a )) + index * 8L ) );
     }
     /// <summary>
     /// Clears the leading flag byte. ReadBoolAys later reads this same byte and treats any nonzero
@@ -673,7 +673,7 @@ partial class Module1
     /// </summary>
     internal static unsafe long* DereferenceIterator( long** _It )
     {
-        return *( ( long** )( _It ) );
+        return *_It;
     }
     internal static unsafe void NoOpAcx( Eigen.acx* value )
     { 
@@ -886,7 +886,7 @@ partial class Module1
     {
         // The lz record holds its double buffer address in its first 8 bytes, and the element
         // address is that base plus index * 8.
-        return ( ( double* )(*((long*)( a )) + index * (long)( 8L ) ) );
+        return ( ( double* )(*((long*)( a )) + index * 8L ) );
     }
     internal static unsafe Eigen.FixedRecord87* CastAakToFq( Eigen.aak* a )
     {
