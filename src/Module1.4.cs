@@ -127,7 +127,7 @@ Int64* _Left,
 Int64* _Right)
     {
         // Compares the two pointed-to values with plain <. The predicate object a is not used.
-        return Convert.ToBoolean((*_Left < *_Right ? 1U : 0U));
+        return *_Left < *_Right;
     }
 /// <summary>
 /// The three-step swap through tmp also stays correct when both pointers refer to the same slot.
@@ -221,8 +221,8 @@ void* p2
     {
         // Two views count as equal only when the leading Int64 field matches and ubr returns the
         // same value for both. Both parts must hold, and the third argument plays no part.
-        return Convert.ToBoolean((((*((Int64*)(mat1)) == *((Int64*)(mat2))) &&
-        (ubr(mat1) == ubr(mat2))) ? 1U : 0U));
+        return (*(Int64*)mat1 == *(Int64*)mat2) &&
+        (ubr(mat1) == ubr(mat2));
     }
 /// <summary>
 /// Nothing is owned here, so there is nothing to free.
@@ -256,8 +256,8 @@ void* p2
 )
     {
         // Same two-part test for anw: the leading Int64 field plus the value from tyc.
-        return Convert.ToBoolean((((*((Int64*)(mat1)) == *((Int64*)(mat2))) &&
-        (tyc(mat1) == tyc(mat2))) ? 1U : 0U));
+        return (*(Int64*)mat1 == *(Int64*)mat2) &&
+        (tyc(mat1) == tyc(mat2));
     }
 /// <summary>
 /// The destination is reinterpreted as any and the source as anw before the sparse assign.
@@ -276,8 +276,8 @@ void* p2
 )
     {
         // Same two-part test for aog: the leading Int64 field plus the value from tyq.
-        return Convert.ToBoolean((((*((Int64*)(mat1)) == *((Int64*)(mat2))) &&
-        (tyq(mat1) == tyq(mat2))) ? 1U : 0U));
+        return (*(Int64*)mat1 == *(Int64*)mat2) &&
+        (tyq(mat1) == tyq(mat2));
     }
 /// <summary>
 /// Reinterpreted as aoi and aog before forwarding to the product-assignment path.
@@ -1175,14 +1175,14 @@ Int64 i)
         // Reads the base pointer from the first 8 bytes of the map and steps i * sizeof(double)
         // bytes. Example: i = 3 gives byte offset 24. The incr passed to SetMapData is not applied
         // here, so this assumes unit spacing.
-        return (double*) (((Byte*)(*((Int64**)(a)))) + (((Int64)i) * sizeof(double)));
+        return (double*) ((Byte*)*(Int64**)a + i * sizeof(double));
     }
 internal static unsafe double* GetElementAt(
 Eigen.@internal.bui* a,
 Int64 i)
     {
         // Same unit-spacing byte arithmetic as the buh overload.
-        return (double*) (((Byte*)(*((Int64**)(a)))) + (((Int64)i) * sizeof(double)));
+        return (double*) ((Byte*)*(Int64**)a + i * sizeof(double));
     }
 internal static unsafe void Release(Eigen.@internal.bum* a)
     {
@@ -1459,7 +1459,7 @@ Int64 index)
     {
         // Base pointer from the first field, plus index * 4 bytes, because elements are 32-bit
         // ints. Example: index 5 gives byte offset 20.
-        return (int*) (((Byte*)(*((Int64**)(a)))) + (((Int64)index) * sizeof(Int32)));
+        return (int*) ((Byte*)*(Int64**)a + index * sizeof(Int32));
     }
 internal static unsafe long* afcd(Eigen.HandleWindow* a)
     {
