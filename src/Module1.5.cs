@@ -10,7 +10,7 @@
                 // When the two values are equal, x is chosen, so ties always read through the
                 // first pointer. Both pointers are dereferenced in the comparison, so neither may
                 // be null.
-                return *((long*)((*x >= *y) ? x : y));
+                return *((*x >= *y) ? x : y);
             }
             internal unsafe static long CeilDivide(long* a, long* b) {
                 // Rounds the quotient up for a >= 0 and b > 0. For example, a = 10 and b = 3 gives
@@ -24,11 +24,11 @@
             /// The body is empty, so dst is never written and src is never read. Any pointer,
             /// including null, is accepted.
             /// </summary>
-            internal unsafe static void SkipAssign01(Eigen.qg* dst, Eigen.FixedRecord84* src, Eigen.@internal.adi* __unnamed002) {
+            internal unsafe static void SkipAssign01(Eigen.qg* dst, Eigen.FixedRecord84* src, Eigen.@internal.adi* func) {
             }
-            internal unsafe static void SkipAssign02(Eigen.ber* dst, Eigen.bfv* src, Eigen.@internal.adi* __unnamed002) {
+            internal unsafe static void SkipAssign02(Eigen.ber* dst, Eigen.bfv* src, Eigen.@internal.adi* func) {
             }
-            internal unsafe static void SkipAssign03(Eigen.sl* dst, Eigen.aju* src, Eigen.@internal.aek* __unnamed002) {
+            internal unsafe static void SkipAssign03(Eigen.sl* dst, Eigen.aju* src, Eigen.@internal.aek* func) {
             }
             internal unsafe static void TransposeAssign(Eigen.@internal.Blob32Item31* a, long outer, long inner) {
                 // The extent order is swapped on the way through: inner is passed before outer.
@@ -37,16 +37,15 @@
             }
             /// <summary>
             /// The body is empty, so the block is left untouched. Because the pointer is never
-            /// dereferenced, null is accepted here and in every other ReleaseSlot and DeleteRecord
-            /// hook.
+            /// dereferenced, null is accepted here and in every other empty Release hook.
             /// </summary>
-            internal unsafe static void ReleaseSlot001(Eigen.@internal.buj* A_0) {
+            internal unsafe static void ReleaseSlot001(Eigen.@internal.buj* a) {
             }
-            internal unsafe static void ReleaseSlot002(Eigen.@internal.dk* A_0) {
+            internal unsafe static void ReleaseSlot002(Eigen.@internal.dk* a) {
             }
-            internal unsafe static void ReleaseSlot003(double** A_0) {
+            internal unsafe static void ReleaseSlot003(double** a) {
             }
-            internal unsafe static void ReleaseSlot004(__m128d* A_0) {
+            internal unsafe static void ReleaseSlot004(__m128d* a) {
             }
             internal unsafe static double MultiplyAdd(double* a, double* b, double* c) {
                 // Computed as a separate multiply and then an add, not a single fused operation,
@@ -63,7 +62,7 @@
                 // b is reinterpreted as __m128d*, as in ApplyPacketUnrolledFirst.
                 acmu(d, a, (__m128d*)b, c, tmp, lane);
             }
-            internal unsafe static void ReleaseSlot005(Eigen.@internal.cay** A_0) {
+            internal unsafe static void ReleaseSlot005(Eigen.@internal.cay** a) {
             }
             internal unsafe static long* ToLongPointer(std.cgp* _Source) {
                 // Reinterprets the address and does not copy or read anything. The long* that is
@@ -91,31 +90,31 @@
                 return ((*_Source));
             }
             /// <summary>
-            /// The body is empty: neither a nor A_0 is read or changed.
+            /// The body is empty: neither a nor pointer is read or changed.
             /// </summary>
-            internal unsafe static void DeleteRecord01(Eigen.cfe* a, void* A_0) {
+            internal unsafe static void DeleteRecord01(Eigen.cfe* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord02(Eigen.cff* a, void* A_0) {
+            internal unsafe static void DeleteRecord02(Eigen.cff* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord03(Eigen.cfh* a, void* A_0) {
+            internal unsafe static void DeleteRecord03(Eigen.cfh* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord04(Eigen.cfj* a, void* A_0) {
+            internal unsafe static void DeleteRecord04(Eigen.cfj* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord05(Eigen.cfl* a, void* A_0) {
+            internal unsafe static void DeleteRecord05(Eigen.cfl* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord06(Eigen.cfn* a, void* A_0) {
+            internal unsafe static void DeleteRecord06(Eigen.cfn* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord07(Eigen.cfp* a, void* A_0) {
+            internal unsafe static void DeleteRecord07(Eigen.cfp* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord08(Eigen.FixedRecord12* a, void* A_0) {
+            internal unsafe static void DeleteRecord08(Eigen.FixedRecord12* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord09(Eigen.FixedRecord10* a, void* A_0) {
+            internal unsafe static void DeleteRecord09(Eigen.FixedRecord10* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord10(Eigen.FixedRecord05* a, void* A_0) {
+            internal unsafe static void DeleteRecord10(Eigen.FixedRecord05* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord11(Eigen.FixedRecord03* a, void* A_0) {
+            internal unsafe static void DeleteRecord11(Eigen.FixedRecord03* a, void* pointer) {
             }
-            internal unsafe static void DeleteRecord12(Eigen.FixedRecord08* a, void* A_0) {
+            internal unsafe static void DeleteRecord12(Eigen.FixedRecord08* a, void* pointer) {
             }
             internal unsafe static Eigen.@internal.cgm* PassThrough01(Eigen.@internal.cgm* a) {
                 // Returns the same pointer with no cast or copy. The other PassThrough, Identity
@@ -345,7 +344,7 @@
             }
             internal unsafe static void ReleaseSlot110(Eigen.@internal.cmi* a) {
             }
-            internal unsafe static long ZeroIndex(Eigen.bka* A_0) {
+            internal unsafe static long ZeroIndex(Eigen.bka* a) {
                 // Always 0, and the argument is never dereferenced.
                 return 0;
             }
@@ -355,7 +354,7 @@
                 // address plus 24 bytes. The index is not checked against any size.
                 return (double*)*(long*)a + index;
             }
-            internal unsafe static __m128d* ToPacketPointer(Eigen.@internal.ccu* a, Eigen.@internal.cgk* A_0) {
+            internal unsafe static __m128d* ToPacketPointer(Eigen.@internal.ccu* a, Eigen.@internal.cgk* lane) {
                 // Only the address is reinterpreted, and the second argument is ignored. The
                 // caller must make sure the data at a meets the 16-byte packet alignment it is
                 // later used with.
@@ -387,9 +386,9 @@
             internal unsafe static Eigen.cnd* PassThrough11(Eigen.cnd* a) {
                 return a;
             }
-            internal unsafe static void ReleaseSlot112(Eigen.@internal.Blob32Item48* A_0) {
+            internal unsafe static void ReleaseSlot112(Eigen.@internal.Blob32Item48* a) {
             }
-            internal unsafe static void ReleaseSlot113(Eigen.@internal.Blob32Item29* A_0) {
+            internal unsafe static void ReleaseSlot113(Eigen.@internal.Blob32Item29* a) {
             }
             internal unsafe static Eigen.@internal.ckr* PassThrough12(Eigen.@internal.ckr* a) {
                 return a;
@@ -420,9 +419,9 @@
                 *(sbyte*)a = 0;
                 return a;
             }
-            internal unsafe static void ReleaseSlot114(Eigen.@internal.Blob32Item29* A_0) {
+            internal unsafe static void ReleaseSlot114(Eigen.@internal.Blob32Item29* a) {
             }
-            internal unsafe static void ReleaseSlot115(Eigen.@internal.Blob32Item48* A_0) {
+            internal unsafe static void ReleaseSlot115(Eigen.@internal.Blob32Item48* a) {
             }
             internal static long FirstIndex(long outer, long inner) {
                 // Returns outer and ignores inner.
@@ -513,8 +512,8 @@
                 return 1;
             }
             internal unsafe static double* LoadPointer03(Eigen.FixedRecord02* a) {
-                // The leading 8-byte field is returned as the data pointer. Every LoadPointer
-                // helper in this class shares this layout rule.
+                // The leading 8-byte field is returned as the data pointer. Every helper
+                // here that returns a leading pointer field shares this layout rule.
                 return (double*)*(long*)a;
             }
             internal unsafe static long UnitValue03(Eigen.@internal.bio* a) {
@@ -704,31 +703,31 @@
                 // All four pointers go to zxe as they are. alpha is not read at this point.
                 zxe(lhs, rhs, res, alpha);
             }
-            internal unsafe static void ReleaseSlot116(Eigen.qg* A_0) {
+            internal unsafe static void ReleaseSlot116(Eigen.qg* a) {
             }
-            internal unsafe static void ReleaseSlot117(Eigen.ber* A_0) {
+            internal unsafe static void ReleaseSlot117(Eigen.ber* a) {
             }
-            internal unsafe static void ReleaseSlot118(Eigen.bfv* A_0) {
+            internal unsafe static void ReleaseSlot118(Eigen.bfv* a) {
             }
-            internal unsafe static double EvaluateZeroFirstWithTag(Eigen.@internal.cgt* eval, Eigen.@internal.df* func, Eigen.byw* __unnamed002) {
+            internal unsafe static double EvaluateZeroFirstWithTag(Eigen.@internal.cgt* eval, Eigen.@internal.df* func, Eigen.byw* tag) {
                 // Always returns 0. None of the three arguments are read.
                 return 0;
             }
-            internal unsafe static double EvaluateZeroSecondWithTag(Eigen.@internal.cgu* eval, Eigen.@internal.df* func, Eigen.bze* __unnamed002) {
+            internal unsafe static double EvaluateZeroSecondWithTag(Eigen.@internal.cgu* eval, Eigen.@internal.df* func, Eigen.bze* tag) {
                 // Always returns 0, whatever the arguments are.
                 return 0;
             }
-            internal unsafe static void SkipAssign04(Eigen.bgq* dst, Eigen.bgq* src, Eigen.@internal.aek* __unnamed002) {
+            internal unsafe static void SkipAssign04(Eigen.bgq* dst, Eigen.bgq* src, Eigen.@internal.aek* func) {
             }
-            internal unsafe static void SkipAssign05(Eigen.bkx* dst, Eigen.bkx* src, Eigen.@internal.ath* __unnamed002) {
+            internal unsafe static void SkipAssign05(Eigen.bkx* dst, Eigen.bkx* src, Eigen.@internal.ath* func) {
             }
-            internal unsafe static void SkipAssign06(Eigen.qg* dst, Eigen.bom* src, Eigen.@internal.adh* __unnamed002) {
+            internal unsafe static void SkipAssign06(Eigen.qg* dst, Eigen.bom* src, Eigen.@internal.adh* func) {
             }
-            internal unsafe static void SkipAssign07(Eigen.vd* dst, Eigen.ajw* src, Eigen.@internal.aug* __unnamed002) {
+            internal unsafe static void SkipAssign07(Eigen.vd* dst, Eigen.ajw* src, Eigen.@internal.aug* func) {
             }
-            internal unsafe static void SkipAssign08(Eigen.afa* dst, Eigen.afa* src, Eigen.@internal.aek* __unnamed002) {
+            internal unsafe static void SkipAssign08(Eigen.afa* dst, Eigen.afa* src, Eigen.@internal.aek* func) {
             }
-            internal unsafe static void SkipAssign09(Eigen.qg* dst, Eigen.qg* src, Eigen.@internal.aek* __unnamed002) {
+            internal unsafe static void SkipAssign09(Eigen.qg* dst, Eigen.qg* src, Eigen.@internal.aek* func) {
             }
             internal unsafe static double AddValues(double* a, double* b) {
                 // Plain double addition. NaN or infinity in either input carries through to the
@@ -740,7 +739,7 @@
                 acnk(a, inner, outer);
             }
             internal unsafe static void TransposeAssignReverse(Eigen.@internal.Blob32Item85* a, long outer, long inner) {
-                // inner is passed first, then outer, as in the forward variant.
+                // inner is passed first, then outer, as in TransposeAssign.
                 acnl(a, inner, outer);
             }
             internal unsafe static void ReleaseSlot119(Eigen.@internal.com* a) {
@@ -814,11 +813,11 @@
             internal unsafe static Eigen.cnv* Reinterpret11(Eigen.cqs* a) {
                 return (Eigen.cnv*)a;
             }
-            internal unsafe static double EvaluateZeroSecond(Eigen.@internal.cgu* A_0, Eigen.@internal.df* A_1) {
+            internal unsafe static double EvaluateZeroSecond(Eigen.@internal.cgu* eval, Eigen.@internal.df* func) {
                 // Always returns 0, and the arguments are not read.
                 return 0;
             }
-            internal unsafe static double EvaluateZeroFirst(Eigen.@internal.cgt* A_0, Eigen.@internal.df* A_1) {
+            internal unsafe static double EvaluateZeroFirst(Eigen.@internal.cgt* eval, Eigen.@internal.df* func) {
                 // Always returns 0, and the arguments are not read.
                 return 0;
             }
@@ -901,9 +900,9 @@
             }
             internal unsafe static void ReleaseSlot154(Eigen.@internal.crv* a) {
             }
-            internal unsafe static void ReleaseSlot155(Eigen.@internal.Blob32Item49* A_0) {
+            internal unsafe static void ReleaseSlot155(Eigen.@internal.Blob32Item49* a) {
             }
-            internal unsafe static void ReleaseSlot156(Eigen.@internal.Blob32Item28* A_0) {
+            internal unsafe static void ReleaseSlot156(Eigen.@internal.Blob32Item28* a) {
             }
             internal unsafe static void RunKernelReverse(Eigen.@internal.Blob32Item77* kernel) {
                 // Always starts the kernel at position (0, 0).
