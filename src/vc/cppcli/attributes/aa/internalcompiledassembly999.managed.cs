@@ -156,7 +156,7 @@ internal partial class Module1
     {
         // The arguments are passed as inner, then outer, the reverse of this method's own
         // parameter order.
-        Module1.SetSizes(layout, (long)inner, (long)outer);
+        Module1.SetSizes(layout, inner, outer);
     }
 
 
@@ -282,8 +282,8 @@ internal partial class Module1
     {
         // Exit callbacks run when either achn holds and qgz is clear, or acho holds, qhf is clear
         // and the native startup state is still the default.
-        return (((Module1.achn() && !Module1.qgz) || (Module1.acho() && !Module1.qhf && Module1.__scrt_current_native_startup_state ==
-                default(__scrt_native_startup_state))) ? 1 : 0) != 0;
+        return (Module1.achn() && !Module1.qgz) || (Module1.acho() && !Module1.qhf && Module1.__scrt_current_native_startup_state ==
+                default(__scrt_native_startup_state));
     }
 
 
@@ -834,7 +834,7 @@ namespace KingOfMonsters
             {
                 // The factorization is released with free rather than a destructor call, so it
                 // must have come from the matching allocator.
-                Module1.free((void*)factorization);
+                Module1.free(factorization);
             }
             this.llt = null;
 
@@ -847,7 +847,7 @@ namespace KingOfMonsters
             _myLLT* factorization = this.llt;
             if (factorization != null)
             {
-                Module1.free((void*)factorization);
+                Module1.free(factorization);
             }
             this.llt = null;
 
@@ -994,7 +994,7 @@ namespace KingOfMonsters
             {
                 if (!constructed)
                 {
-                    Module1.delete((void*)memory, 376ul);
+                    Module1.delete(memory, 376ul);
                 }
             }
             this._cuda = created;
@@ -1009,7 +1009,7 @@ namespace KingOfMonsters
             if (current != null)
             {
                 Module1.ReleaseCudaBuffer(current);
-                Module1.delete((void*)current, 376ul);
+                Module1.delete(current, 376ul);
             }
             this._cuda = null;
 
@@ -1023,7 +1023,7 @@ namespace KingOfMonsters
             if (current != null)
             {
                 Module1.ReleaseCudaBuffer(current);
-                Module1.delete((void*)current, 376ul);
+                Module1.delete(current, 376ul);
             }
             this._cuda = null;
 
@@ -1042,7 +1042,7 @@ namespace KingOfMonsters
                 if (current != null)
                 {
                     Module1.ReleaseCudaBuffer(current);
-                    Module1.delete((void*)current, 376ul);
+                    Module1.delete(current, 376ul);
                 }
             }
             this._cuda = null;
@@ -1062,25 +1062,25 @@ namespace KingOfMonsters
         {
             // No null check is made, so these accessors require a live handle, one that is neither
             // disposed nor failed to allocate.
-            bool im = Module1.IsCudaBufferReady((cuda*)this._cuda);
+            bool result = Module1.IsCudaBufferReady(this._cuda);
             System.GC.KeepAlive(this);
-            return im;
+            return result;
         }
 
 
         public unsafe long fastest()
         {
-            long im = *Module1.GetCudaDevicePointer((cuda*)this._cuda);
+            long result = *Module1.GetCudaDevicePointer(this._cuda);
             System.GC.KeepAlive(this);
-            return im;
+            return result;
         }
 
 
         public unsafe long count()
         {
-            long im = *Module1.GetCudaHostPointer((cuda*)this._cuda);
+            long result = *Module1.GetCudaHostPointer(this._cuda);
             System.GC.KeepAlive(this);
-            return im;
+            return result;
         }
 
 
@@ -1237,7 +1237,7 @@ namespace KingOfMonsters
             {
                 // The buffer came from acol, so it must be returned through acrv rather than any
                 // other free routine.
-                Module1.acrv((void*)array);
+                Module1.acrv(array);
             }
             this._arr = null;
             this.Length = 0L;
@@ -1251,7 +1251,7 @@ namespace KingOfMonsters
             long* array = this._arr;
             if (array != null)
             {
-                Module1.acrv((void*)array);
+                Module1.acrv(array);
             }
             this._arr = null;
             this.Length = 0L;
