@@ -306,7 +306,7 @@ internal partial class Module1
     }
     internal static unsafe void* AllocateRaw(ulong size)
     {
-        return qmx(size);
+        return malloc(size);
     }
     internal static unsafe void FreePointer(void* ptr)
     {
@@ -330,15 +330,15 @@ internal partial class Module1
     }
     internal static unsafe void AssignOaFromKy(Eigen.oa* self, Eigen.ky* other)
     {
-        swb(other, (Eigen.GenericView*)self);
+        ApplyPermutation(other, (Eigen.GenericView*)self);
     }
     internal static unsafe void AssignLuFromKy(Eigen.SparseSource* self, Eigen.ky* other)
     {
-        swc(other, (Eigen.FixedRecord84*)self);
+        ApplyPermutation(other, (Eigen.FixedRecord84*)self);
     }
     internal static unsafe void AssignLuFromQp(Eigen.SparseSource* self, Eigen.qp* other)
     {
-        swd(other, (Eigen.FixedRecord84*)self);
+        ApplyInversePermutation(other, (Eigen.FixedRecord84*)self);
     }
     internal static unsafe void ConstructRangeDf(Eigen.GenericMatrix* self, std.GenericRange* begin, std.GenericRange* end)
     {
@@ -582,12 +582,12 @@ internal partial class Module1
     }
     internal static unsafe void* AllocateBytes2(ulong _Bytes)
     {
-        // Requests of 4096 bytes or more go to syz, a zero-byte request returns null without
+        // Requests of 4096 bytes or more go to AllocateLargeBlock, a zero-byte request returns null without
         // allocating anything, and every other size goes to @new. Callers must accept null as the
         // result for a zero count.
         if (_Bytes >= 0x1000ul)
         {
-            return syz(_Bytes);
+            return AllocateLargeBlock(_Bytes);
         }
         else if (_Bytes == default)
         {
@@ -598,11 +598,11 @@ internal partial class Module1
     internal static ulong ComputeByteCount8(ulong _Count)
     {
         // The limit is 2^61 - 1, the largest count whose shift left by 3 still fits in 64 bits.
-        // Larger counts reach qlg before the shift, so the product never silently wraps. For
+        // Larger counts reach ThrowBadArrayNewLength before the shift, so the product never silently wraps. For
         // example, a count of 3 gives 24 bytes.
         if (_Count > 2305843009213693951ul)
         {
-            qlg();
+            ThrowBadArrayNewLength();
         }
         return _Count << 3;
     }
@@ -612,7 +612,7 @@ internal partial class Module1
         // gives 80 bytes.
         if (_Count > 1152921504606846975ul)
         {
-            qlg();
+            ThrowBadArrayNewLength();
         }
         return _Count << 4;
     }
@@ -770,11 +770,11 @@ internal partial class Module1
     }
     internal static unsafe void ReserveCapacity(std.CdContainer* self, ulong _Newcapacity)
     {
-        // Capacities above this bound call skw before skx. skx is still reached afterwards if skw
+        // Capacities above this bound call ThrowVectorTooLong before skx. skx is still reached afterwards if ThrowVectorTooLong
         // returns.
         if (_Newcapacity > 256204778801521550ul)
         {
-            skw();
+            ThrowVectorTooLong();
         }
         skx(self, _Newcapacity);
     }
@@ -946,16 +946,16 @@ internal partial class Module1
     internal static unsafe Eigen.gg* AllocateGgArray(std.GgAllocator* self, ulong _Count)
     {
         // The same 2^60 - 1 limit as ComputeByteCount16 keeps the 16-byte-per-element product
-        // inside 64 bits. A count of 256 gives 4096 bytes and takes the syz path, while a count of
+        // inside 64 bits. A count of 256 gives 4096 bytes and takes the AllocateLargeBlock path, while a count of
         // 255 gives 4080 bytes and goes to @new. A count of 0 returns null.
         if (_Count > 1152921504606846975ul)
         {
-            qlg();
+            ThrowBadArrayNewLength();
         }
         var _Bytes = _Count << 4;
         if (_Bytes >= 0x1000ul)
         {
-            return (Eigen.gg*)syz(_Bytes);
+            return (Eigen.gg*)AllocateLargeBlock(_Bytes);
         }
         else if (_Bytes == default)
         {
@@ -1093,16 +1093,16 @@ internal partial class Module1
     internal static unsafe int* AllocateIntArray(std.IntAllocator* self, ulong _Count)
     {
         // The limit is 2^62 - 1, so four bytes per element cannot wrap. A count of 1024 gives 4096
-        // bytes and goes to syz, a count of 1023 gives 4092 bytes and goes to @new, and a count of
+        // bytes and goes to AllocateLargeBlock, a count of 1023 gives 4092 bytes and goes to @new, and a count of
         // 0 returns null.
         if (_Count > 4611686018427387903ul)
         {
-            qlg();
+            ThrowBadArrayNewLength();
         }
         var _Bytes = _Count << 2;
         if (_Bytes >= 0x1000ul)
         {
-            return (int*)syz(_Bytes);
+            return (int*)AllocateLargeBlock(_Bytes);
         }
         else if (_Bytes == default)
         {

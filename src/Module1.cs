@@ -200,20 +200,20 @@ internal static unsafe void ReadOrSetThreadCount(Eigen.Action action, int* v)
 {
 if (action == Eigen.Action.SetAction)
 {
-Module1.dse = *v;
+Module1.MaxThreads = *v;
 }
 else
 {
-// Any action other than Set or Get leaves both dse and *v unchanged.
+// Any action other than Set or Get leaves both MaxThreads and *v unchanged.
 if (action == Eigen.Action.GetAction)
 {
-if (Module1.dse <= 0)
+if (Module1.MaxThreads <= 0)
 {
 *v = Module1.omp_get_max_threads();
 }
 else
 {
-*v = Module1.dse;
+*v = Module1.MaxThreads;
 }
 }
 }
@@ -225,12 +225,12 @@ else
 /// </summary>
 internal static int GetThreadCount()
 {
-return Module1.dse <= 0 ? Module1.omp_get_max_threads() : Module1.dse;
+return Module1.MaxThreads <= 0 ? Module1.omp_get_max_threads() : Module1.MaxThreads;
 }
 
 internal static unsafe void* AllocateSizeBlock(ulong size)
 {
-return Module1.qmx(size);
+return Module1.malloc(size);
 }
 
 internal static unsafe void FreeSizeBlock(void* ptr)
@@ -240,7 +240,7 @@ Module1.free(ptr);
 
 internal static unsafe void* AllocateSizeChunk(ulong size)
 {
-return Module1.qmx(size);
+return Module1.malloc(size);
 }
 
 internal static unsafe void FreeSizeChunk(void* ptr)
@@ -250,7 +250,7 @@ Module1.free(ptr);
 
 internal static unsafe void* AllocateSizeSegment(ulong size)
 {
-return Module1.qmx(size);
+return Module1.malloc(size);
 }
 
 internal static unsafe void FreeSizeSegment(void* ptr)
@@ -260,7 +260,7 @@ Module1.free(ptr);
 
 internal static unsafe void* AllocateSizeRegion(ulong size)
 {
-return Module1.qmx(size);
+return Module1.malloc(size);
 }
 
 internal static unsafe void FreeSizeRegion(void* ptr)
@@ -272,7 +272,7 @@ internal static unsafe KingOfMonsters._mySparseVector* ReleaseSparseVector(KingO
 {
 // The sparse vector is released through the gy layout, so that layout must begin at the same
 // address as _mySparseVector.
-Module1.ran((Eigen.gy*)self);
+Module1.FreeSparseVectorStorage((Eigen.gy*)self);
 return self;
 }
 
@@ -477,7 +477,7 @@ Module1.free((void*)*(long*)self);
 
 internal static unsafe void* DisposeMicroMatrix(KingOfMonsters._myMicroMatrix* self, uint flags)
 {
-Module1.qpc(self);
+Module1.ReleaseMicroMatrix(self);
 if ((flags & 1) != 0)
 {
 Module1.delete((void*)self, 104UL);
@@ -487,12 +487,12 @@ return (void*)self;
 
 internal static unsafe void ResetMemSRef(KingOfMonsters._memS_ref* self)
 {
-Module1.qpq(self);
+Module1.ReleaseMemSRef(self);
 }
 
 internal static unsafe void* DisposeMemSRef(KingOfMonsters._memS_ref* self, uint flags)
 {
-Module1.qpq(self);
+Module1.ReleaseMemSRef(self);
 if ((flags & 1) != 0)
 {
 Module1.delete((void*)self, 632UL);
@@ -514,7 +514,7 @@ if (*(int*)self != nNode)
 
 internal static unsafe void ResetMemC(KingOfMonsters._memC* self)
 {
-Module1.qvq(self);
+Module1.ReleaseMemC(self);
 }
 
 /// <summary>
@@ -532,7 +532,7 @@ return *m;
 
 internal static unsafe void* DisposeMemC(KingOfMonsters._memC* self, uint flags)
 {
-Module1.qvq(self);
+Module1.ReleaseMemC(self);
 if ((flags & 1) != 0)
 {
 Module1.delete((void*)self, 376UL);
@@ -664,7 +664,7 @@ Module1.free(ptr);
 
 internal static unsafe void* AllocateRawBlock(ulong size)
 {
-return Module1.qmz(size);
+return Module1.malloc(size);
 }
 
 internal static unsafe void FreeHbStorage(Eigen.HandleBlock* self)
@@ -1063,9 +1063,9 @@ return self;
 
 internal static unsafe sbyte* AllocateLcBuffer(std.WideString* self, ulong _Count)
 {
-// Buffers of 4096 bytes or more come from syz and smaller ones from new; a zero count returns
+// Buffers of 4096 bytes or more come from AllocateLargeBlock and smaller ones from new; a zero count returns
 // null, so callers must accept a null buffer for empty input.
-return (sbyte*)(_Count >= 4096UL ? Module1.syz(_Count) : (_Count != 0UL ? Module1.@new(_Count) : null));
+return (sbyte*)(_Count >= 4096UL ? Module1.AllocateLargeBlock(_Count) : (_Count != 0UL ? Module1.@new(_Count) : null));
 }
 
 internal static unsafe ulong* MaxUlongPointer(ulong* _Left, ulong* _Right)
@@ -1283,12 +1283,12 @@ internal static unsafe Eigen.ColumnVector** AllocateCdPointerBlock(std.CdAllocat
 // passes.
 if (_Count > 2305843009213693951UL)
 {
-Module1.qlg();
+Module1.ThrowBadArrayNewLength();
 }
 ulong _Size = _Count * 8UL;
-// Requests of 4096 bytes or more go through syz and smaller ones through new, so the release path
+// Requests of 4096 bytes or more go through AllocateLargeBlock and smaller ones through new, so the release path
 // must match the size class; a zero count yields null rather than a zero-length block.
-return (Eigen.ColumnVector**)(_Size >= 4096UL ? Module1.syz(_Size) : (_Size != 0UL ? Module1.@new(_Size) : null));
+return (Eigen.ColumnVector**)(_Size >= 4096UL ? Module1.AllocateLargeBlock(_Size) : (_Size != 0UL ? Module1.@new(_Size) : null));
 }
 
 internal static unsafe std.AllocatorRef* CastToFx(std.CdContainer* self)
@@ -1350,10 +1350,10 @@ internal static unsafe KingOfMonsters.ElementCursor* AllocateGdBlock(std.Element
 // ulong.MaxValue / 16, so _Count * 16 below cannot wrap.
 if (_Count > 1152921504606846975UL)
 {
-Module1.qlg();
+Module1.ThrowBadArrayNewLength();
 }
 ulong _Size = _Count * 16UL;
-return (KingOfMonsters.ElementCursor*)(_Size >= 4096UL ? Module1.syz(_Size) : (_Size != 0UL ? Module1.@new(_Size) : null));
+return (KingOfMonsters.ElementCursor*)(_Size >= 4096UL ? Module1.AllocateLargeBlock(_Size) : (_Size != 0UL ? Module1.@new(_Size) : null));
 }
 
 internal static unsafe Eigen.mp* ClearMpFlag(Eigen.mp* self)

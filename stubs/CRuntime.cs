@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace g
 {
-    internal struct LanguageSupport { internal doi ErrorMessage; }
+    internal struct LanguageSupport { internal gcroot ErrorMessage; }
     internal enum Progress { NotStarted = 0, Started = 1, Finished = 2 }
     internal static class ThisModule { }
 
@@ -74,17 +74,17 @@ namespace ab
 internal struct __m128d { internal double lo; internal double hi; }
 internal struct __m128i { internal int i0; internal int i1; internal int i2; internal int i3; }
 internal enum __scrt_native_startup_state { uninitialized = 0, initializing = 1, initialized = 2 }
-internal struct doi { internal System.IntPtr Handle; }
+internal struct gcroot { internal System.IntPtr Handle; }
 
 internal partial class Module1
 {
     // Start-up state of the C runtime's managed support (LanguageSupport, DefaultDomain, AtExitLock).
     internal static bool IsStateActive;
-    internal static bool qgx;
-    internal static bool qhf;
-    internal static bool qhc;
-    internal static bool qgz;
-    internal static int qha;
+    internal static bool ExitPending;
+    internal static bool InitializedNative;
+    internal static bool InitializedNativeFromCCTOR;
+    internal static bool InitializedPerProcess;
+    internal static int ModuleLoadCount;
     internal static int StateCounter;
     internal static int ProgressCounter;
     internal static g.Progress PrimaryProgress;
@@ -95,13 +95,13 @@ internal partial class Module1
     internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
     internal static unsafe void* ExitBufferPointer;
     internal static int ExitBufferIndex;
-    internal static unsafe delegate*<void>* qjj;
-    internal static unsafe delegate*<void>* qjn;
-    internal static ulong qjk;
+    internal static unsafe delegate*<void>* __onexitbegin_m;
+    internal static unsafe delegate*<void>* __onexitend_m;
+    internal static ulong __exit_list_size;
     internal static unsafe delegate*<void>* __onexitbegin_app_domain;
     internal static unsafe delegate*<void>* __onexitend_app_domain;
     internal static ulong __exit_list_size_app_domain;
-    internal static int dse = -1;
+    internal static int MaxThreads = -1;
     internal static EmptyGlobal drq;
     internal static EmptyGlobal drx;
 
@@ -127,25 +127,25 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void acif(g.LanguageSupport* languageSupport)
+    internal static unsafe void RunLoadStages(g.LanguageSupport* languageSupport)
     {
         Module1.IsStateActive = true;
-        Module1.qgx = true;
-        Module1.qhf = true;
+        Module1.ExitPending = true;
+        Module1.InitializedNative = true;
         Module1.InitializeDefaultAppDomain(languageSupport);
         if (Module1.__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
         {
             Module1.__scrt_current_native_startup_state = __scrt_native_startup_state.initialized;
-            Module1.qhc = true;
+            Module1.InitializedNativeFromCCTOR = true;
         }
         Module1._initatexit_m();
-        Module1.qgz = true;
+        Module1.InitializedPerProcess = true;
         Module1._initatexit_app_domain();
         Module1.StateCounter = 1;
         Module1.RegisterUnloadEvents(languageSupport);
     }
 
-    internal static unsafe void acii()
+    internal static unsafe void RunExitCallbacksIfPending()
     {
         if (Module1.IsExitPending())
         {
@@ -153,21 +153,21 @@ internal partial class Module1
         }
     }
 
-    internal static bool achn()
+    internal static bool HasPerProcess()
     {
         return true;
     }
 
-    internal static bool acho()
+    internal static bool HasNative()
     {
         return true;
     }
 
-    internal static void achr()
+    internal static void RunDefaultAppDomainInitializers()
     {
     }
 
-    internal static unsafe void aciv(object value)
+    internal static unsafe void WriteExitState(object value)
     {
         if (Module1.ExitBufferPointer == null)
         {
@@ -180,7 +180,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe object aciw()
+    internal static unsafe object ReadExitState()
     {
         if (Module1.ExitBufferPointer == null)
         {
@@ -189,7 +189,7 @@ internal partial class Module1
         return GCHandle.FromIntPtr((IntPtr)Module1.ExitBufferPointer).Target;
     }
 
-    internal static unsafe void acix()
+    internal static unsafe void FreeExitState()
     {
         if (Module1.ExitBufferPointer != null)
         {
@@ -210,7 +210,7 @@ internal partial class Module1
 
     internal static unsafe void _exit_callback()
     {
-        Module1.RunExitList(ref Module1.qjj, ref Module1.qjn, ref Module1.qjk);
+        Module1.RunExitList(ref Module1.__onexitbegin_m, ref Module1.__onexitend_m, ref Module1.__exit_list_size);
     }
 
     /// <summary>
@@ -271,22 +271,17 @@ internal partial class Module1
     /// <summary>
     /// The standard library's path for blocks of 4096 bytes or more; with one heap it adds no header.
     /// </summary>
-    internal static unsafe void* syz(ulong size)
+    internal static unsafe void* AllocateLargeBlock(ulong size)
     {
         return Module1.@new(size);
     }
 
-    internal static unsafe void* qmx(ulong size)
+    internal static unsafe void* malloc(ulong size)
     {
         return NativeMemory.Alloc((nuint)size);
     }
 
-    internal static unsafe void* qmz(ulong size)
-    {
-        return NativeMemory.Alloc((nuint)size);
-    }
-
-    internal static unsafe void* acol(ulong size)
+    internal static unsafe void* NewArray(ulong size)
     {
         return Module1.@new(size);
     }
@@ -301,17 +296,17 @@ internal partial class Module1
         NativeMemory.Free(pointer);
     }
 
-    internal static unsafe void acrv(void* ptr)
+    internal static unsafe void DeleteArray(void* ptr)
     {
         NativeMemory.Free(ptr);
     }
 
-    internal static void qlg()
+    internal static void ThrowBadArrayNewLength()
     {
         throw new OutOfMemoryException("bad array new length");
     }
 
-    internal static void skw()
+    internal static void ThrowVectorTooLong()
     {
         throw new ArgumentOutOfRangeException("_Newcapacity", "vector too long");
     }

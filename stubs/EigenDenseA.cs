@@ -17,7 +17,7 @@ internal partial class Module1
         if (count != oldCount)
         {
             Module1.free(*(void**)self);
-            *(void**)self = count > 0 ? Module1.qmx((ulong)count * elemSize) : null;
+            *(void**)self = count > 0 ? Module1.malloc((ulong)count * elemSize) : null;
         }
         *(long*)(self + 8) = *(long*)(other + 8);
         if (matrix)
@@ -37,7 +37,7 @@ internal partial class Module1
         if (size != *(long*)(self + 8))
         {
             Module1.free(*(void**)self);
-            *(void**)self = size > 0 ? Module1.qmx((ulong)size * elemSize) : null;
+            *(void**)self = size > 0 ? Module1.malloc((ulong)size * elemSize) : null;
         }
         *(long*)(self + 8) = size;
     }

@@ -3,7 +3,7 @@ using System;
 
 // An S72 is 72 bytes: isRValue flag byte @0, long outerSize @8 (cols), long innerSize @16 (rows),
 // int* outerIndex @24, int* innerNonZeros @32 (null = compressed), double* values @40,
-// int* innerIndices @48, long nnz @56, long allocated @64. Its arrays come from qmx and go back
+// int* innerIndices @48, long nnz @56, long allocated @64. Its arrays come from malloc and go back
 // through free.
 internal partial class Module1
 {
@@ -43,13 +43,13 @@ internal partial class Module1
         int n = (int)((*(byte**)end - triplets) / 16);
         long cols = *(long*)(m + 8);
         int[] order = SortTriplets(triplets, n, SortTriplets(triplets, n, null, 0, *(long*)(m + 16)), 4, cols);
-        int* outer = (int*)qmx((ulong)(cols + 1) * 4);
+        int* outer = (int*)malloc((ulong)(cols + 1) * 4);
         for (long j = 0; j <= cols; j++)
         {
             outer[j] = 0;
         }
-        double* values = n > 0 ? (double*)qmx((ulong)n * 8) : null;
-        int* inner = n > 0 ? (int*)qmx((ulong)n * 4) : null;
+        double* values = n > 0 ? (double*)malloc((ulong)n * 8) : null;
+        int* inner = n > 0 ? (int*)malloc((ulong)n * 4) : null;
         int nnz = 0;
         int lastCol = -1;
         for (int i = 0; i < n; i++)
@@ -274,9 +274,9 @@ internal partial class Module1
     {
         long outerSize = *(long*)(src + 8);
         long nnz = qzu((long)src);
-        int* outer = (int*)qmx((ulong)(outerSize + 1) * 4);
-        double* values = nnz > 0 ? (double*)qmx((ulong)nnz * 8) : null;
-        int* inner = nnz > 0 ? (int*)qmx((ulong)nnz * 4) : null;
+        int* outer = (int*)malloc((ulong)(outerSize + 1) * 4);
+        double* values = nnz > 0 ? (double*)malloc((ulong)nnz * 8) : null;
+        int* inner = nnz > 0 ? (int*)malloc((ulong)nnz * 4) : null;
         double* srcValues = *(double**)(src + 40);
         int* srcInner = *(int**)(src + 48);
         int q = 0;
@@ -306,7 +306,7 @@ internal partial class Module1
         if (*(long*)(m + 8) != cols || cols == 0)
         {
             free(*(void**)(m + 24));
-            *(void**)(m + 24) = qmx((ulong)(cols + 1) * 4);
+            *(void**)(m + 24) = malloc((ulong)(cols + 1) * 4);
             *(long*)(m + 8) = cols;
         }
         free(*(void**)(m + 32));

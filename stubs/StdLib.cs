@@ -79,7 +79,7 @@ internal partial class Module1
         ulong cap = (ulong)(v[2] - v[0]) / elem;
         if (size == max)
         {
-            skw();
+            ThrowVectorTooLong();
         }
         ulong newCap = cap > max - cap / 2 ? max : cap + cap / 2;
         if (newCap < size + 1)

@@ -646,17 +646,17 @@ using System;
         internal static Eigen.ColumnVector* AllocateElements(std.AllocatorRef* self, ulong _Count)
         {
             // The limit is ulong.MaxValue / 72 rounded down, so _Count * 72 below cannot wrap;
-            // larger counts go to qlg before the multiply.
+            // larger counts go to ThrowBadArrayNewLength before the multiply.
             if (_Count > 256204778801521550ul) {
-                qlg();
+                ThrowBadArrayNewLength();
             }
             // Each element takes 72 bytes, so 3 elements ask for 216 bytes.
             ulong byteCount = _Count * 72ul;
             void* memory;
-            // Requests of 4096 bytes or more go through syz and smaller ones through new, so
+            // Requests of 4096 bytes or more go through AllocateLargeBlock and smaller ones through new, so
             // memory from each path must be released by its matching path.
             if (byteCount >= 4096ul) {
-                memory = syz(byteCount);
+                memory = AllocateLargeBlock(byteCount);
             } else if (byteCount != 0ul) {
                 memory = @new(byteCount);
             } else {
@@ -1133,7 +1133,7 @@ using System;
             // The limit is ulong.MaxValue / 4 rounded down, so the multiply by 4 below stays in
             // range; 10 elements give 40 bytes.
             if (_Count > 4611686018427387903ul) {
-                qlg();
+                ThrowBadArrayNewLength();
             }
             return _Count * 4ul;
         }
@@ -1170,7 +1170,7 @@ using System;
             // Same guard as AllocateElements: ulong.MaxValue / 72 rounded down keeps _Count * 72
             // from wrapping; 2 elements give 144 bytes.
             if (_Count > 256204778801521550ul) {
-                qlg();
+                ThrowBadArrayNewLength();
             }
             return _Count * 72ul;
         }

@@ -28,7 +28,7 @@ internal partial class Module1
     /// cuda::cuda(N) on the 376 raw bytes from new: count @0, fastest @8 (-1 when none), n @16,
     /// device buffer of n doubles @24, valid @32. Failure shows through valid, never as an exception.
     /// </summary>
-    internal static unsafe KingOfMonsters.cuda* acrh(KingOfMonsters.cuda* self, long N)
+    internal static unsafe KingOfMonsters.cuda* ConstructCuda(KingOfMonsters.cuda* self, long N)
     {
         byte* record = (byte*)self;
         new Span<byte>(record, 376).Clear();
@@ -73,12 +73,12 @@ internal partial class Module1
         return *((byte*)self + 32) != 0;
     }
 
-    internal static unsafe long* GetCudaDevicePointer(KingOfMonsters.cuda* self)
+    internal static unsafe long* GetFastestDevice(KingOfMonsters.cuda* self)
     {
         return (long*)((byte*)self + 8);
     }
 
-    internal static unsafe long* GetCudaHostPointer(KingOfMonsters.cuda* self)
+    internal static unsafe long* GetDeviceCount(KingOfMonsters.cuda* self)
     {
         return (long*)self;
     }
@@ -87,7 +87,7 @@ internal partial class Module1
     {
         if (Module1.IsCudaBufferReady(self))
         {
-            Module1.cudaSetDevice((int)*Module1.GetCudaDevicePointer(self));
+            Module1.cudaSetDevice((int)*Module1.GetFastestDevice(self));
             Module1.cudaDeviceSynchronize();
         }
     }
@@ -100,7 +100,7 @@ internal partial class Module1
         void** buffer = (void**)((byte*)self + 24);
         if (*buffer != null)
         {
-            Module1.cudaSetDevice((int)*Module1.GetCudaDevicePointer(self));
+            Module1.cudaSetDevice((int)*Module1.GetFastestDevice(self));
             Module1.cudaFree(*buffer);
         }
         *buffer = null;
@@ -115,7 +115,7 @@ internal partial class Module1
     /// <summary>
     /// The deleting destructor of _mySparseVector: bit 0 of flags releases the record itself.
     /// </summary>
-    internal static unsafe void* qoa(KingOfMonsters._mySparseVector* self, uint flags)
+    internal static unsafe void* DisposeSparseVector(KingOfMonsters._mySparseVector* self, uint flags)
     {
         Module1.ReleaseSparseVector(self);
         if ((flags & 1) != 0)
@@ -128,7 +128,7 @@ internal partial class Module1
     /// <summary>
     /// The destructor of the sparse vector: values @8 and indices @16 are freed, the vector is not.
     /// </summary>
-    internal static unsafe void ran(Eigen.gy* self)
+    internal static unsafe void FreeSparseVectorStorage(Eigen.gy* self)
     {
         Module1.free(*(void**)((byte*)self + 8));
         Module1.free(*(void**)((byte*)self + 16));
@@ -138,22 +138,22 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void qpc(KingOfMonsters._myMicroMatrix* self)
+    internal static unsafe void ReleaseMicroMatrix(KingOfMonsters._myMicroMatrix* self)
     {
     }
 
-    internal static unsafe void qpq(KingOfMonsters._memS_ref* self)
+    internal static unsafe void ReleaseMemSRef(KingOfMonsters._memS_ref* self)
     {
     }
 
-    internal static unsafe void qvq(KingOfMonsters._memC* self)
+    internal static unsafe void ReleaseMemC(KingOfMonsters._memC* self)
     {
     }
 
     /// <summary>
     /// dst = P * dst in place, for the permutation's 64-bit indices idx: dst[idx[i]] takes the old dst[i].
     /// </summary>
-    internal static unsafe void swc(Eigen.ky* self, Eigen.FixedRecord84* dst)
+    internal static unsafe void ApplyPermutation(Eigen.ky* self, Eigen.FixedRecord84* dst)
     {
         Module1.PermuteInPlace(*(long**)self, *(long*)((byte*)self + 8), *(double**)dst, false);
     }
@@ -161,15 +161,15 @@ internal partial class Module1
     /// <summary>
     /// dst = P^-1 * dst in place: dst[i] takes the old dst[idx[i]].
     /// </summary>
-    internal static unsafe void swd(Eigen.qp* self, Eigen.FixedRecord84* dst)
+    internal static unsafe void ApplyInversePermutation(Eigen.qp* self, Eigen.FixedRecord84* dst)
     {
         byte* indices = *(byte**)self;
         Module1.PermuteInPlace(*(long**)indices, *(long*)(indices + 8), *(double**)dst, true);
     }
 
-    internal static unsafe void swb(Eigen.ky* self, Eigen.GenericView* dst)
+    internal static unsafe void ApplyPermutation(Eigen.ky* self, Eigen.GenericView* dst)
     {
-        Module1.swc(self, (Eigen.FixedRecord84*)dst);
+        Module1.ApplyPermutation(self, (Eigen.FixedRecord84*)dst);
     }
 
     internal static unsafe void PermuteInPlace(long* idx, long n, double* x, bool inverse)

@@ -280,9 +280,9 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool ShouldRunExitCallbacks()
     {
-        // Exit callbacks run when either achn holds and qgz is clear, or acho holds, qhf is clear
-        // and the native startup state is still the default.
-        return (Module1.achn() && !Module1.qgz) || (Module1.acho() && !Module1.qhf && Module1.__scrt_current_native_startup_state ==
+        // Exit callbacks run when either HasPerProcess holds and InitializedPerProcess is clear, or
+        // HasNative holds, InitializedNative is clear and the native startup state is still the default.
+        return (Module1.HasPerProcess() && !Module1.InitializedPerProcess) || (Module1.HasNative() && !Module1.InitializedNative && Module1.__scrt_current_native_startup_state ==
                 default(__scrt_native_startup_state));
     }
 
@@ -290,7 +290,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsExitPending()
     {
-        return Module1.qgx;
+        return Module1.ExitPending;
     }
 
 
@@ -339,8 +339,8 @@ internal partial class Module1
     [System.Security.SecuritySafeCritical]
     internal unsafe static void InitializeDefaultAppDomain(g.LanguageSupport* languageSupport)
     {
-        Module1.SetHandleTarget((doi*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\xA");
-        Module1.achr();
+        Module1.SetHandleTarget((gcroot*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\xA");
+        Module1.RunDefaultAppDomainInitializers();
     }
 
 
@@ -348,7 +348,7 @@ internal partial class Module1
     [System.Security.SecurityCritical]
     internal unsafe static void RegisterUnloadEvents(g.LanguageSupport* languageSupport)
     {
-        Module1.SetHandleTarget((doi*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
+        Module1.SetHandleTarget((gcroot*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
         Module1.RegisterUnloadHandler(new System.EventHandler(Module1.OnProcessUnload));
     }
 
@@ -366,16 +366,16 @@ internal partial class Module1
         // The app-domain exit list runs before the native CRT exit so managed callbacks still see
         // the native runtime alive.
         Module1._exit_callback();
-        Module1.qgz = false;
-        // _cexit only runs when qhc is set, and qhc is cleared afterwards so the native shutdown
-        // cannot run twice.
-        if (Module1.qhc)
+        Module1.InitializedPerProcess = false;
+        // _cexit only runs when InitializedNativeFromCCTOR is set, and it is cleared afterwards so the
+        // native shutdown cannot run twice.
+        if (Module1.InitializedNativeFromCCTOR)
         {
             Module1._cexit();
             Module1.__scrt_current_native_startup_state = default(__scrt_native_startup_state);
-            Module1.qhc = false;
+            Module1.InitializedNativeFromCCTOR = false;
         }
-        Module1.qhf = false;
+        Module1.InitializedNative = false;
         return 0;
     }
 
@@ -391,12 +391,12 @@ internal partial class Module1
         if (Module1.StateCounter != 0 && System.Threading.Interlocked.Exchange(ref Module1.ProgressCounter, 1) == 0)
         {
             // Decrement first so the count reflects this module's release before the exit
-            // callbacks run; only the caller that takes the count to zero goes on to acii.
-            bool lastReference = System.Threading.Interlocked.Decrement(ref Module1.qha) == 0;
+            // callbacks run; only the caller that takes the count to zero goes on to RunExitCallbacksIfPending.
+            bool lastReference = System.Threading.Interlocked.Decrement(ref Module1.ModuleLoadCount) == 0;
             Module1.RunAppExitCallback();
             if (lastReference)
             {
-                Module1.acii();
+                Module1.RunExitCallbacksIfPending();
             }
         }
     }
@@ -411,11 +411,11 @@ internal partial class Module1
         {
             // Undoes the increment made in LoadModule so a failed load does not leave the
             // reference count raised.
-            bool lastReference = System.Threading.Interlocked.Decrement(ref Module1.qha) == 0;
+            bool lastReference = System.Threading.Interlocked.Decrement(ref Module1.ModuleLoadCount) == 0;
             Module1.RunAppExitCallback();
             if (lastReference)
             {
-                Module1.acii();
+                Module1.RunExitCallbacksIfPending();
             }
         }
         catch (System.Exception nestedException)
@@ -430,7 +430,7 @@ internal partial class Module1
     [System.Security.SecurityCritical]
     internal unsafe static g.LanguageSupport* AllocateHandle(g.LanguageSupport* languageSupport)
     {
-        Module1.AllocGcHandle((doi*)languageSupport);
+        Module1.AllocGcHandle((gcroot*)languageSupport);
         return languageSupport;
     }
 
@@ -438,7 +438,7 @@ internal partial class Module1
     [System.Security.SecurityCritical]
     internal unsafe static void FreeHandle(g.LanguageSupport* languageSupport)
     {
-        Module1.FreeGcHandle((doi*)languageSupport);
+        Module1.FreeGcHandle((gcroot*)languageSupport);
     }
 
 
@@ -455,7 +455,7 @@ internal partial class Module1
         {
             // Each stage stores its own failure message in the handle before doing work, so a
             // later error reports the stage it happened in.
-            Module1.SetHandleTarget((doi*)languageSupport, "The C++ module failed to load.\n");
+            Module1.SetHandleTarget((gcroot*)languageSupport, "The C++ module failed to load.\n");
             System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             // The increment sits in an empty try's finally so a thread abort cannot land between
             // the increment and setting the flag.
@@ -464,12 +464,12 @@ internal partial class Module1
             }
             finally
             {
-                System.Threading.Interlocked.Increment(ref Module1.qha);
+                System.Threading.Interlocked.Increment(ref Module1.ModuleLoadCount);
                 incremented = true;
             }
-            // acif runs after the count is raised, so any failure here is balanced by
+            // RunLoadStages runs after the count is raised, so any failure here is balanced by
             // ReleaseOnFailure.
-            Module1.acif(languageSupport);
+            Module1.RunLoadStages(languageSupport);
         }
         catch (System.Exception exception)
         {
@@ -479,13 +479,13 @@ internal partial class Module1
             }
             // The message is read back from the handle, so it names the last stage recorded by
             // SetHandleTarget before the failure.
-            Module1.ThrowLoadErrorWithInner(Module1.GetHandleTarget((doi*)languageSupport), exception);
+            Module1.ThrowLoadErrorWithInner(Module1.GetHandleTarget((gcroot*)languageSupport), exception);
         }
     }
 
 
     [System.Security.SecuritySafeCritical]
-    internal unsafe static string GetHandleTarget(doi* handle)
+    internal unsafe static string GetHandleTarget(gcroot* handle)
     {
         // The handle slot holds a GCHandle stored as a 64-bit integer; it must have been filled by
         // AllocGcHandle and not yet freed.
@@ -496,7 +496,7 @@ internal partial class Module1
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal unsafe static doi* SetHandleTarget(doi* handle, string text)
+    internal unsafe static gcroot* SetHandleTarget(gcroot* handle, string text)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)handle);
         gcHandle.Target = text;
@@ -506,7 +506,7 @@ internal partial class Module1
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal unsafe static void FreeGcHandle(doi* handle)
+    internal unsafe static void FreeGcHandle(gcroot* handle)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)handle);
         gcHandle.Free();
@@ -516,7 +516,7 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal unsafe static doi* AllocGcHandle(doi* handle)
+    internal unsafe static gcroot* AllocGcHandle(gcroot* handle)
     {
         // The handle starts with a null target; SetHandleTarget fills it in later.
         System.IntPtr pointer = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
@@ -551,9 +551,9 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     internal unsafe static void SetExitState(object value)
     {
-        // The pointer is cleared before aciv stores the new value.
+        // The pointer is cleared before WriteExitState stores the new value.
         Module1.ExitBufferPointer = null;
-        Module1.aciv(value);
+        Module1.WriteExitState(value);
     }
 
 
@@ -562,7 +562,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool HasExitState()
     {
-        return Module1.aciw() != null;
+        return Module1.ReadExitState() != null;
     }
 
 
@@ -586,10 +586,10 @@ internal partial class Module1
     internal static void DecrementInitDepth()
     {
         Module1.ExitBufferIndex = Module1.ExitBufferIndex - 1;
-        // Only when the last nested user leaves does acix run.
+        // Only when the last nested user leaves does FreeExitState run.
         if (Module1.ExitBufferIndex == 0)
         {
-            Module1.acix();
+            Module1.FreeExitState();
         }
     }
 
@@ -598,7 +598,7 @@ internal partial class Module1
     [System.Security.SecurityCritical]
     internal static void EnterExitLock()
     {
-        System.Threading.Monitor.Enter(Module1.aciw());
+        System.Threading.Monitor.Enter(Module1.ReadExitState());
     }
 
 
@@ -606,7 +606,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     internal static void ExitExitLock()
     {
-        System.Threading.Monitor.Exit(Module1.aciw());
+        System.Threading.Monitor.Exit(Module1.ReadExitState());
     }
 
 
@@ -670,10 +670,10 @@ internal partial class Module1
             // 256 bytes hold 32 eight-byte function pointers, matching the list size of 32 set
             // below.
             System.IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
-            Module1.qjj = (delegate*<void>*)Module1.EncodePointer(buffer.ToPointer());
+            Module1.__onexitbegin_m = (delegate*<void>*)Module1.EncodePointer(buffer.ToPointer());
             // Begin and end start equal, so the list starts empty.
-            Module1.qjn = Module1.qjj;
-            Module1.qjk = 32ul;
+            Module1.__onexitend_m = Module1.__onexitbegin_m;
+            Module1.__exit_list_size = 32ul;
             result = 1;
         }
         return result;
@@ -767,7 +767,7 @@ namespace KingOfMonsters
             {
                 // The pointer is cleared after release, so a second Dispose, or the finalizer
                 // after Dispose, finds null and frees nothing twice.
-                Module1.qoa(vector, 1u);
+                Module1.DisposeSparseVector(vector, 1u);
             }
             this._vec = null;
 
@@ -782,7 +782,7 @@ namespace KingOfMonsters
             _mySparseVector* vector = this._vec;
             if (vector != null)
             {
-                Module1.qoa(vector, 1u);
+                Module1.DisposeSparseVector(vector, 1u);
             }
             this._vec = null;
 
@@ -920,7 +920,7 @@ namespace KingOfMonsters
         {
             // Both objects must still hold native pointers; there is no null check here for either
             // the permutation or the array.
-            Module1.swc((Eigen.ky*)this.permutation, (Eigen.FixedRecord84*)vec._arr);
+            Module1.ApplyPermutation((Eigen.ky*)this.permutation, (Eigen.FixedRecord84*)vec._arr);
             System.GC.KeepAlive(this);
         }
 
@@ -978,7 +978,7 @@ namespace KingOfMonsters
             {
                 if (memory != null)
                 {
-                    created = Module1.acrh(memory, N);
+                    created = Module1.ConstructCuda(memory, N);
                 }
                 else
                 {
@@ -986,7 +986,7 @@ namespace KingOfMonsters
                     // throwing, so callers have to check cuda() or isValid().
                     created = null;
                 }
-                // The flag is set only after acrh returns, so if it throws, the finally block
+                // The flag is set only after ConstructCuda returns, so if it throws, the finally block
                 // frees the raw memory and no half-built object is kept.
                 constructed = true;
             }
@@ -1070,7 +1070,7 @@ namespace KingOfMonsters
 
         public unsafe long fastest()
         {
-            long result = *Module1.GetCudaDevicePointer(this._cuda);
+            long result = *Module1.GetFastestDevice(this._cuda);
             System.GC.KeepAlive(this);
             return result;
         }
@@ -1078,7 +1078,7 @@ namespace KingOfMonsters
 
         public unsafe long count()
         {
-            long result = *Module1.GetCudaHostPointer(this._cuda);
+            long result = *Module1.GetDeviceCount(this._cuda);
             System.GC.KeepAlive(this);
             return result;
         }
@@ -1210,7 +1210,7 @@ namespace KingOfMonsters
             {
                 byteCount = ulong.MaxValue;
             }
-            this._arr = (long*)Module1.acol(byteCount);
+            this._arr = (long*)Module1.NewArray(byteCount);
             // Length is set to N even when the allocation returned null, so Length alone does not
             // prove the buffer exists.
             this.Length = N;
@@ -1235,9 +1235,9 @@ namespace KingOfMonsters
             long* array = this._arr;
             if (array != null)
             {
-                // The buffer came from acol, so it must be returned through acrv rather than any
+                // The buffer came from NewArray, so it must be returned through DeleteArray rather than any
                 // other free routine.
-                Module1.acrv(array);
+                Module1.DeleteArray(array);
             }
             this._arr = null;
             this.Length = 0L;
@@ -1251,7 +1251,7 @@ namespace KingOfMonsters
             long* array = this._arr;
             if (array != null)
             {
-                Module1.acrv(array);
+                Module1.DeleteArray(array);
             }
             this._arr = null;
             this.Length = 0L;
