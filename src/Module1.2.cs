@@ -133,7 +133,7 @@ internal partial class Module1
     }
     internal static unsafe long GetMzSizeForPd(Eigen.pd* self)
     {
-        return roo((Eigen.mz*)self);
+        return InnerSize((Eigen.mz*)self);
     }
     internal static unsafe double* ReadFjDoublePointer(Eigen.FixedRecord100* self)
     {
@@ -159,7 +159,7 @@ internal partial class Module1
     }
     internal static unsafe long GetMzSizeForCc(Eigen.FixedRecord83* self)
     {
-        return roo((Eigen.mz*)self);
+        return InnerSize((Eigen.mz*)self);
     }
     internal static unsafe double* ReadHbDoublePointer(Eigen.HandleBlock* self)
     {
@@ -730,7 +730,7 @@ internal partial class Module1
     }
     internal static unsafe Eigen.vd* CopyAssignVd(Eigen.vd* self, Eigen.vd* other)
     {
-        skl((Eigen.FixedRecord75*)self, (Eigen.FixedRecord75*)other);
+        CopyAssign((Eigen.FixedRecord75*)self, (Eigen.FixedRecord75*)other);
         return self;
     }
     internal static unsafe Eigen.GenericMatrix* ReadGmFromUf(Eigen.@internal.uf* self)
@@ -990,7 +990,7 @@ internal partial class Module1
     }
     internal static unsafe void ResizeWn(Eigen.wn* self, long newSize)
     {
-        sfg((Eigen.FixedRecord109*)self, newSize);
+        Resize((Eigen.FixedRecord109*)self, newSize);
     }
     internal static void NoOpStaticAlt()
     {

@@ -318,7 +318,7 @@ partial class Module1
     }
     internal static unsafe int ExecuteFaCall( Eigen.@internal.alh* b, Eigen.@internal.NativeBlock43* a )
     {
-        return acjt(a);
+        return Predux(a);
     }
     internal static unsafe void NoOpCf( Eigen.FixedRecord84* value )
     { 
@@ -650,8 +650,8 @@ partial class Module1
     }
     internal static unsafe void StoreVectorToDouble( double* to, __m128d* from )
     {
-        // Writes the packed double vector in from to the address to, using acjm.
-        acjm(to, from);
+        // Writes the packed double vector in from to the address to, using Pstore.
+        Pstore(to, from);
     }
     internal static unsafe void NoOpSo( Eigen.so* value )
     { 
@@ -1177,8 +1177,8 @@ partial class Module1
     }
     internal static unsafe void StoreVectorToDoublePtr( Eigen.@internal.aek* c, double* a, __m128d* b )
     {
-        // The c argument is not used; a and b go straight to acjm.
-        acjm(a, b);
+        // The c argument is not used; a and b go straight to Pstore.
+        Pstore(a, b);
     }
     internal static unsafe void NoOpVd( Eigen.vd* dst, Eigen.vd* src, Eigen.@internal.aug* func )
     { 

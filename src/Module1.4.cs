@@ -178,19 +178,19 @@ double* _Right)
         return tmp_2;
     }
 /// <summary>
-/// Forwards to acjo, which writes the packed __m128d value to the address in to.
+/// Forwards to Pstoreu, which writes the packed __m128d value to the address in to.
 /// </summary>
 internal static unsafe void StoreVector2d(
 double* to,
 __m128d* from)
     {
-        acjo(to, from);
+        Pstoreu(to, from);
     }
 internal static unsafe void StoreVectorInt(
 int* to,
 Eigen.@internal.NativeBlock43* from)
     {
-        acjn(to, from);
+        Pstore(to, from);
     }
 /// <summary>
 /// Both operands are reinterpreted, ays as ayj and gz as gy, before the dense assignment.
@@ -219,10 +219,10 @@ Eigen.GenericView* mat2,
 void* p2
 )
     {
-        // Two views count as equal only when the leading Int64 field matches and ubr returns the
+        // Two views count as equal only when the leading Int64 field matches and OuterStride returns the
         // same value for both. Both parts must hold, and the third argument plays no part.
         return (*(Int64*)mat1 == *(Int64*)mat2) &&
-        (ubr(mat1) == ubr(mat2));
+        (OuterStride(mat1) == OuterStride(mat2));
     }
 /// <summary>
 /// Nothing is owned here, so there is nothing to free.
@@ -255,9 +255,9 @@ Eigen.anw* mat2,
 void* p2
 )
     {
-        // Same two-part test for anw: the leading Int64 field plus the value from tyc.
+        // Same two-part test for anw: the leading Int64 field plus the value from OuterStride.
         return (*(Int64*)mat1 == *(Int64*)mat2) &&
-        (tyc(mat1) == tyc(mat2));
+        (OuterStride(mat1) == OuterStride(mat2));
     }
 /// <summary>
 /// The destination is reinterpreted as any and the source as anw before the sparse assign.
@@ -275,9 +275,9 @@ Eigen.aog* mat2,
 void* p2
 )
     {
-        // Same two-part test for aog: the leading Int64 field plus the value from tyq.
+        // Same two-part test for aog: the leading Int64 field plus the value from OuterStride.
         return (*(Int64*)mat1 == *(Int64*)mat2) &&
-        (tyq(mat1) == tyq(mat2));
+        (OuterStride(mat1) == OuterStride(mat2));
     }
 /// <summary>
 /// Reinterpreted as aoi and aog before forwarding to the product-assignment path.
@@ -700,7 +700,7 @@ Int64 colId)
         // Column-major addressing: the offset is stride * colId + rowId, counted in doubles from
         // the data pointer stored in the first field. Example: stride 4, row 2, col 3 gives
         // element 14. Indices are not range-checked.
-        return (*((double**)(a))) + (tck(((Eigen.aew*)(a))) * colId + rowId);
+        return (*((double**)(a))) + (OuterStride(((Eigen.aew*)(a))) * colId + rowId);
     }
 internal static unsafe double* GetElementPointer(
 Eigen.FixedRecord47* a,
@@ -1061,7 +1061,7 @@ Int64 inner)
     {
         // The kernel takes inner before outer, so the arguments are passed in the reverse order
         // from this method's parameters.
-        acmc(a, inner, outer);
+        AssignCoeff(a, inner, outer);
     }
 /// <summary>
 /// This layout needs no preparation, so the call does nothing.

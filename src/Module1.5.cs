@@ -32,8 +32,8 @@
             }
             internal unsafe static void TransposeAssign(Eigen.@internal.Blob32Item31* a, long outer, long inner) {
                 // The extent order is swapped on the way through: inner is passed before outer.
-                // Reordering these arguments would change which extent acna treats as which.
-                acna(a, inner, outer);
+                // Reordering these arguments would change which extent AssignCoeff treats as which.
+                AssignCoeff(a, inner, outer);
             }
             /// <summary>
             /// The body is empty, so the block is left untouched. Because the pointer is never
@@ -55,12 +55,12 @@
             }
             internal unsafe static void ApplyPacketUnrolledFirst(Eigen.@internal.di* d, __m128d* a, Eigen.@internal.ccu* b, __m128d* c, __m128d* tmp, Eigen.@internal.cgk* lane) {
                 // b is reinterpreted as a packet pointer. Its memory must therefore hold __m128d
-                // data in the layout and alignment that acmt expects.
-                acmt(d, a, (__m128d*)b, c, tmp, lane);
+                // data in the layout and alignment that Madd expects.
+                Madd(d, a, (__m128d*)b, c, tmp, lane);
             }
             internal unsafe static void ApplyPacketUnrolledSecond(Eigen.@internal.dj* d, __m128d* a, Eigen.@internal.ccu* b, __m128d* c, __m128d* tmp, Eigen.@internal.cgk* lane) {
                 // b is reinterpreted as __m128d*, as in ApplyPacketUnrolledFirst.
-                acmu(d, a, (__m128d*)b, c, tmp, lane);
+                Madd(d, a, (__m128d*)b, c, tmp, lane);
             }
             internal unsafe static void ReleaseSlot005(Eigen.@internal.cay** a) {
             }
@@ -736,11 +736,11 @@
             }
             internal unsafe static void TransposeAssignForward(Eigen.@internal.Blob32Item58* a, long outer, long inner) {
                 // Same swap as in TransposeAssign: inner is passed first, then outer.
-                acnk(a, inner, outer);
+                AssignCoeff(a, inner, outer);
             }
             internal unsafe static void TransposeAssignReverse(Eigen.@internal.Blob32Item85* a, long outer, long inner) {
                 // inner is passed first, then outer, as in TransposeAssign.
-                acnl(a, inner, outer);
+                AssignCoeff(a, inner, outer);
             }
             internal unsafe static void ReleaseSlot119(Eigen.@internal.com* a) {
             }
@@ -781,7 +781,7 @@
             internal unsafe static void RunKernelForward(Eigen.@internal.Blob32Item76* kernel) {
                 // Always starts the kernel at position (0, 0). The kernel pointer is passed on
                 // unchanged.
-                acns(kernel, 0L, 0L);
+                AssignCoeffByOuterInner(kernel, 0L, 0L);
             }
             internal unsafe static void ReleaseSlot137(Eigen.@internal.cpn* a) {
             }
@@ -906,11 +906,11 @@
             }
             internal unsafe static void RunKernelReverse(Eigen.@internal.Blob32Item77* kernel) {
                 // Always starts the kernel at position (0, 0).
-                acnr(kernel, 0L, 0L);
+                AssignCoeffByOuterInner(kernel, 0L, 0L);
             }
             internal unsafe static void RunKernelForwardAlt(Eigen.@internal.Blob32Item76* kernel) {
                 // Makes the same call as RunKernelForward, with the start fixed at (0, 0).
-                acns(kernel, 0L, 0L);
+                AssignCoeffByOuterInner(kernel, 0L, 0L);
             }
             internal unsafe static long ResolveCount(Eigen.@internal.crn* a) {
                 // Reads the first 8 bytes of a as a long and passes that value, not the pointer,

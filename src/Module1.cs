@@ -138,14 +138,14 @@ Module1.free(ptr);
 }
 
 /// <summary>
-/// Picks a fill routine by max_std_funcs: 4 or more uses acjj, 2 or 3 uses acjk, and anything below
+/// Picks a fill routine by max_std_funcs: 4 or more uses QueryCacheSizesIntelDirect, 2 or 3 uses QueryCacheSizesIntelCodes, and anything below
 /// 2, including negative values, zeroes all three outputs.
 /// </summary>
 internal static unsafe void SetThreeCounts(int* l1, int* l2, int* l3, int max_std_funcs)
 {
 if (max_std_funcs >= 4)
 {
-Module1.acjj(l1, l2, l3);
+Module1.QueryCacheSizesIntelDirect(l1, l2, l3);
 }
 else
 {
@@ -157,7 +157,7 @@ if (max_std_funcs < 2)
 }
 else
 {
-Module1.acjk(l1, l2, l3);
+Module1.QueryCacheSizesIntelCodes(l1, l2, l3);
 }
 }
 }
@@ -436,7 +436,7 @@ return (void*)self;
 
 internal static unsafe Eigen.FixedRecord94* AssignFkMatrix(Eigen.FixedRecord94* self, Eigen.FixedRecord94* other)
 {
-Module1.rll((Eigen.HandleWindow*)self, (Eigen.HandleWindow*)other);
+Module1.CopyAssign((Eigen.HandleWindow*)self, (Eigen.HandleWindow*)other);
 return self;
 }
 
@@ -625,9 +625,9 @@ Module1.red(self);
 
 internal static unsafe void InitGkMatrix(Eigen.gk* self, Eigen.ColumnVector* matrix)
 {
-// rrl runs before rrm on the same matrix; the order is kept as is.
-Module1.rrl(self, matrix);
-Module1.rrm(self, matrix);
+// AnalyzePattern runs before Factorize on the same matrix; the order is kept as is.
+Module1.AnalyzePattern(self, matrix);
+Module1.Factorize(self, matrix);
 }
 
 internal static unsafe void FreeGlStorage(Eigen.gl* self)
@@ -653,7 +653,7 @@ return (Eigen.GenericMatrix*)(*(long*)self + (long)(_Pos * 72UL));
 
 internal static unsafe Eigen.FixedRecord83* AssignCcMatrix(Eigen.FixedRecord83* self, Eigen.FixedRecord83* other)
 {
-Module1.rlg((Eigen.HandleBlock*)self, (Eigen.HandleBlock*)other);
+Module1.CopyAssign((Eigen.HandleBlock*)self, (Eigen.HandleBlock*)other);
 return self;
 }
 
@@ -674,7 +674,7 @@ Module1.free((void*)*(long*)self);
 
 internal static unsafe Eigen.FixedRecord84* AssignCfMatrix(Eigen.FixedRecord84* self, Eigen.FixedRecord84* other)
 {
-Module1.rlj((Eigen.HandleFrame*)self, (Eigen.HandleFrame*)other);
+Module1.CopyAssign((Eigen.HandleFrame*)self, (Eigen.HandleFrame*)other);
 return self;
 }
 
@@ -708,7 +708,7 @@ return reference;
 
 internal static unsafe Eigen.FixedRecord81* AssignFlMatrix(Eigen.FixedRecord81* self, Eigen.FixedRecord81* other)
 {
-Module1.rll((Eigen.HandleWindow*)self, (Eigen.HandleWindow*)other);
+Module1.CopyAssign((Eigen.HandleWindow*)self, (Eigen.HandleWindow*)other);
 return self;
 }
 
@@ -983,7 +983,7 @@ internal static void NoOpMarkerC()
 
 internal static unsafe Eigen.FixedRecord99* AssignFnMatrix(Eigen.FixedRecord99* self, Eigen.FixedRecord99* other)
 {
-Module1.rlg((Eigen.HandleBlock*)self, (Eigen.HandleBlock*)other);
+Module1.CopyAssign((Eigen.HandleBlock*)self, (Eigen.HandleBlock*)other);
 return self;
 }
 
@@ -1003,7 +1003,7 @@ internal static void NoOpMarkerD()
 
 internal static unsafe Eigen.FixedRecord100* AssignFjMatrix(Eigen.FixedRecord100* self, Eigen.FixedRecord100* other)
 {
-Module1.rlj((Eigen.HandleFrame*)self, (Eigen.HandleFrame*)other);
+Module1.CopyAssign((Eigen.HandleFrame*)self, (Eigen.HandleFrame*)other);
 return self;
 }
 
@@ -1024,7 +1024,7 @@ return (Eigen.FixedRecord84*)self;
 
 internal static unsafe Eigen.FixedRecord97* AssignFmMatrix(Eigen.FixedRecord97* self, Eigen.FixedRecord97* other)
 {
-Module1.rll((Eigen.HandleWindow*)self, (Eigen.HandleWindow*)other);
+Module1.CopyAssign((Eigen.HandleWindow*)self, (Eigen.HandleWindow*)other);
 return self;
 }
 

@@ -62,42 +62,42 @@ internal partial class Module1
         c->hi = c->hi + tmp->hi;
     }
 
-    internal static unsafe void rlg(Eigen.HandleBlock* self, Eigen.HandleBlock* other)
+    internal static unsafe void CopyAssign(Eigen.HandleBlock* self, Eigen.HandleBlock* other)
     {
         DenseCopyAssign((byte*)self, (byte*)other, true, 8);
     }
 
-    internal static unsafe void rlj(Eigen.HandleFrame* self, Eigen.HandleFrame* other)
+    internal static unsafe void CopyAssign(Eigen.HandleFrame* self, Eigen.HandleFrame* other)
     {
         DenseCopyAssign((byte*)self, (byte*)other, false, 8);
     }
 
-    internal static unsafe void rll(Eigen.HandleWindow* self, Eigen.HandleWindow* other)
+    internal static unsafe void CopyAssign(Eigen.HandleWindow* self, Eigen.HandleWindow* other)
     {
         DenseCopyAssign((byte*)self, (byte*)other, false, 8);
     }
 
-    internal static unsafe void skl(Eigen.FixedRecord75* self, Eigen.FixedRecord75* other)
+    internal static unsafe void CopyAssign(Eigen.FixedRecord75* self, Eigen.FixedRecord75* other)
     {
         DenseCopyAssign((byte*)self, (byte*)other, false, 4);
     }
 
-    internal static unsafe void rbf(Eigen.FixedRecord100* self, long size)
+    internal static unsafe void Resize(Eigen.FixedRecord100* self, long size)
     {
         DenseResize((byte*)self, size, 8);
     }
 
-    internal static unsafe void sfg(Eigen.FixedRecord109* self, long newSize)
+    internal static unsafe void Resize(Eigen.FixedRecord109* self, long newSize)
     {
         DenseResize((byte*)self, newSize, 4);
     }
 
     // Sparse solver analyzePattern and factorize: the solver's layout is not shown and nothing reaches them.
-    internal static unsafe void rrl(Eigen.gk* self, Eigen.ColumnVector* matrix)
+    internal static unsafe void AnalyzePattern(Eigen.gk* self, Eigen.ColumnVector* matrix)
     {
     }
 
-    internal static unsafe void rrm(Eigen.gk* self, Eigen.ColumnVector* matrix)
+    internal static unsafe void Factorize(Eigen.gk* self, Eigen.ColumnVector* matrix)
     {
     }
 
@@ -108,23 +108,23 @@ internal partial class Module1
     }
 
     // rows() of a dense vector, Map or Block: the Index @8.
-    internal static unsafe long abtf(Eigen.dfj* expression)
+    internal static unsafe long Rows(Eigen.dfj* expression)
     {
         return *(long*)((byte*)expression + 8);
     }
 
-    internal static unsafe long abti(Eigen.dfk* expression)
+    internal static unsafe long Rows(Eigen.dfk* expression)
     {
         return *(long*)((byte*)expression + 8);
     }
 
-    internal static unsafe long abtl(Eigen.dfl* expression)
+    internal static unsafe long Rows(Eigen.dfl* expression)
     {
         return *(long*)((byte*)expression + 8);
     }
 
     // Cache sizes in bytes from CPUID leaf 4 (deterministic cache parameters); zero where unknown.
-    internal static unsafe void acjj(int* l1, int* l2, int* l3)
+    internal static unsafe void QueryCacheSizesIntelDirect(int* l1, int* l2, int* l3)
     {
         *l1 = *l2 = *l3 = 0;
         if (!X86Base.IsSupported)
@@ -158,25 +158,25 @@ internal partial class Module1
     }
 
     // The CPUID leaf 2 descriptor query: left at zero, so Eigen falls back to its default sizes.
-    internal static unsafe void acjk(int* l1, int* l2, int* l3)
+    internal static unsafe void QueryCacheSizesIntelCodes(int* l1, int* l2, int* l3)
     {
         *l1 = *l2 = *l3 = 0;
     }
 
     // pstore and pstoreu of a Packet2d; neither needs alignment here.
-    internal static unsafe void acjm(double* to, __m128d* from)
+    internal static unsafe void Pstore(double* to, __m128d* from)
     {
         to[0] = from->lo;
         to[1] = from->hi;
     }
 
-    internal static unsafe void acjo(double* to, __m128d* from)
+    internal static unsafe void Pstoreu(double* to, __m128d* from)
     {
         to[0] = from->lo;
         to[1] = from->hi;
     }
 
-    internal static unsafe void acjn(int* to, Eigen.@internal.NativeBlock43* from)
+    internal static unsafe void Pstore(int* to, Eigen.@internal.NativeBlock43* from)
     {
         to[0] = from->i0;
         to[1] = from->i1;
@@ -185,91 +185,91 @@ internal partial class Module1
     }
 
     // predux of a Packet4i: the sum of the four lanes, wrapping.
-    internal static unsafe int acjt(Eigen.@internal.NativeBlock43* a)
+    internal static unsafe int Predux(Eigen.@internal.NativeBlock43* a)
     {
         return unchecked(a->i0 + a->i1 + a->i2 + a->i3);
     }
 
-    internal static unsafe void acmt(Eigen.@internal.di* traits, __m128d* a, __m128d* b, __m128d* c, __m128d* tmp, Eigen.@internal.cgk* lane)
+    internal static unsafe void Madd(Eigen.@internal.di* traits, __m128d* a, __m128d* b, __m128d* c, __m128d* tmp, Eigen.@internal.cgk* lane)
     {
         DenseMaddPacket(a, b, c, tmp);
     }
 
-    internal static unsafe void acmu(Eigen.@internal.dj* traits, __m128d* a, __m128d* b, __m128d* c, __m128d* tmp, Eigen.@internal.cgk* lane)
+    internal static unsafe void Madd(Eigen.@internal.dj* traits, __m128d* a, __m128d* b, __m128d* c, __m128d* tmp, Eigen.@internal.cgk* lane)
     {
         DenseMaddPacket(a, b, c, tmp);
     }
 
-    internal static unsafe void acmc(Eigen.@internal.Blob32Item56* kernel, long row, long col)
+    internal static unsafe void AssignCoeff(Eigen.@internal.Blob32Item56* kernel, long row, long col)
     {
         DenseKernelAssignCoeff(kernel, row, col);
     }
 
-    internal static unsafe void acna(Eigen.@internal.Blob32Item31* kernel, long row, long col)
+    internal static unsafe void AssignCoeff(Eigen.@internal.Blob32Item31* kernel, long row, long col)
     {
         DenseKernelAssignCoeff(kernel, row, col);
     }
 
-    internal static unsafe void acnk(Eigen.@internal.Blob32Item58* kernel, long row, long col)
+    internal static unsafe void AssignCoeff(Eigen.@internal.Blob32Item58* kernel, long row, long col)
     {
         DenseKernelAssignCoeff(kernel, row, col);
     }
 
-    internal static unsafe void acnl(Eigen.@internal.Blob32Item85* kernel, long row, long col)
+    internal static unsafe void AssignCoeff(Eigen.@internal.Blob32Item85* kernel, long row, long col)
     {
         DenseKernelAssignCoeff(kernel, row, col);
     }
 
-    // assignCoeff(row, col) like its siblings; it sets no sizes despite its name.
-    internal static unsafe void SetSizes(Eigen.@internal.Blob32Item57* kernel, long row, long col)
+    // assignCoeff(row, col) like its siblings.
+    internal static unsafe void AssignCoeff(Eigen.@internal.Blob32Item57* kernel, long row, long col)
     {
         DenseKernelAssignCoeff(kernel, row, col);
     }
 
     // The single step of a fully unrolled loop, assignCoeffByOuterInner(outer, inner) on a column-major dst.
-    internal static unsafe void acnr(Eigen.@internal.Blob32Item77* kernel, long outer, long inner)
+    internal static unsafe void AssignCoeffByOuterInner(Eigen.@internal.Blob32Item77* kernel, long outer, long inner)
     {
         DenseKernelAssignCoeff(kernel, inner, outer);
     }
 
-    internal static unsafe void acns(Eigen.@internal.Blob32Item76* kernel, long outer, long inner)
+    internal static unsafe void AssignCoeffByOuterInner(Eigen.@internal.Blob32Item76* kernel, long outer, long inner)
     {
         DenseKernelAssignCoeff(kernel, inner, outer);
     }
 
     // innerSize() of a MatrixXd: rows @8.
-    internal static unsafe long roo(Eigen.mz* self)
+    internal static unsafe long InnerSize(Eigen.mz* self)
     {
         return *(long*)((byte*)self + 8);
     }
 
-    internal static unsafe long* sqw(Eigen.@internal.oh* self)
+    internal static unsafe long* Data(Eigen.@internal.oh* self)
     {
         return *(long**)self;
     }
 
     // outerStride() of a stride-less dense Map, in doubles: its rows @8.
-    internal static unsafe long tck(Eigen.aew* self)
+    internal static unsafe long OuterStride(Eigen.aew* self)
     {
         return *(long*)((byte*)self + 8);
     }
 
-    internal static unsafe long tcr(Eigen.afa* self)
+    internal static unsafe long OuterStride(Eigen.afa* self)
     {
         return *(long*)((byte*)self + 8);
     }
 
-    internal static unsafe long tyc(Eigen.anw* mat)
+    internal static unsafe long OuterStride(Eigen.anw* mat)
     {
         return *(long*)((byte*)mat + 8);
     }
 
-    internal static unsafe long tyq(Eigen.aog* mat)
+    internal static unsafe long OuterStride(Eigen.aog* mat)
     {
         return *(long*)((byte*)mat + 8);
     }
 
-    internal static unsafe long ubr(Eigen.GenericView* mat)
+    internal static unsafe long OuterStride(Eigen.GenericView* mat)
     {
         return *(long*)((byte*)mat + 8);
     }

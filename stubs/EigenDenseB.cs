@@ -27,9 +27,9 @@ internal partial class Module1
 
     internal static unsafe void vwy(Eigen.afa* dst, Eigen.akm* src, Eigen.@internal.aek* func)
     {
-        // akl is a direct-access view (AsBase(akl*) gives aew), so its column stride is tck.
+        // akl is a direct-access view (AsBase(akl*) gives aew), so its column stride is OuterStride.
         Eigen.akl* m = ReadHandleAkm(src);
-        CopyCoefficients(*(double**)dst, tcr(dst), *(double**)m, tck(AsBase(m)),
+        CopyCoefficients(*(double**)dst, OuterStride(dst), *(double**)m, OuterStride(AsBase(m)),
             *(long*)((byte*)dst + 8), *(long*)((byte*)dst + 16));
     }
 
@@ -41,19 +41,19 @@ internal partial class Module1
 
     internal static unsafe void wkf(Eigen.GenericView* dst, Eigen.atv* src, Eigen.@internal.aek* func)
     {
-        CopyCoefficients(*(double**)dst, ubr(dst), *(double**)src, *(long*)((byte*)src + 8),
+        CopyCoefficients(*(double**)dst, OuterStride(dst), *(double**)src, *(long*)((byte*)src + 8),
             *(long*)((byte*)dst + 8), *(long*)((byte*)dst + 16));
     }
 
     internal static unsafe void wkg(Eigen.anw* dst, Eigen.att* src, Eigen.@internal.aek* func)
     {
-        CopyCoefficients(*(double**)dst, tyc(dst), *(double**)src, *(long*)((byte*)src + 8),
+        CopyCoefficients(*(double**)dst, OuterStride(dst), *(double**)src, *(long*)((byte*)src + 8),
             *(long*)((byte*)dst + 8), *(long*)((byte*)dst + 16));
     }
 
     internal static unsafe void wkh(Eigen.aog* dst, Eigen.atq* src, Eigen.@internal.aek* func)
     {
-        CopyCoefficients(*(double**)dst, tyq(dst), *(double**)src, *(long*)((byte*)src + 8),
+        CopyCoefficients(*(double**)dst, OuterStride(dst), *(double**)src, *(long*)((byte*)src + 8),
             *(long*)((byte*)dst + 8), *(long*)((byte*)dst + 16));
     }
 
@@ -167,12 +167,12 @@ internal partial class Module1
 
     internal static unsafe void ycf(Eigen.aoi* lhs, Eigen.aog* rhs)
     {
-        SolveWithFactor(lhs, *(double**)rhs, tyq(rhs), *(long*)((byte*)rhs + 16), true);
+        SolveWithFactor(lhs, *(double**)rhs, OuterStride(rhs), *(long*)((byte*)rhs + 16), true);
     }
 
     internal static unsafe void ycg(Eigen.any* lhs, Eigen.anw* rhs)
     {
-        SolveWithFactor(lhs, *(double**)rhs, tyc(rhs), *(long*)((byte*)rhs + 16), false);
+        SolveWithFactor(lhs, *(double**)rhs, OuterStride(rhs), *(long*)((byte*)rhs + 16), false);
     }
 
     internal static unsafe void yjo(long* k, long* m, long* n, long num_threads)

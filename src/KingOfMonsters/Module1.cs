@@ -387,7 +387,7 @@ using System;
         }
         internal static long* Data(Eigen.PlainFlag* self)
         {
-            return sqw((Eigen.@internal.oh*)self);
+            return Data((Eigen.@internal.oh*)self);
         }
         internal static long InnerStride(Eigen.BlockFlag* self)
         {
@@ -950,11 +950,11 @@ using System;
             return *x;
         }
         /// <summary>
-        /// The third argument only picks this overload; only size reaches rbf.
+        /// The third argument only picks this overload; only size reaches Resize.
         /// </summary>
         internal static void Resize(Eigen.FixedRecord100* self, long size, long* unused)
         {
-            rbf(self, size);
+            Resize(self, size);
         }
         /// <summary>
         /// The last argument is not used; dst, src and func go to txq.
@@ -1008,11 +1008,11 @@ using System;
             return *x;
         }
         /// <summary>
-        /// Same as the long overload: only size reaches rbf.
+        /// Same as the long overload: only size reaches Resize.
         /// </summary>
         internal static void Resize(Eigen.FixedRecord100* self, long size, int* unused)
         {
-            rbf(self, size);
+            Resize(self, size);
         }
         internal static void Solve(Eigen.fo* solver, Eigen.SparseSource* b)
         {
@@ -1257,9 +1257,9 @@ using System;
         }
         internal static double* ElementPointer(Eigen.FixedRecord49* self, long row, long col)
         {
-            // Column-major addressing: offset = stride * col + row, with the stride from tck. With
+            // Column-major addressing: offset = stride * col + row, with the stride from OuterStride. With
             // stride 5, row 2 and col 3 the offset is 17.
-            return *(double**)self + (tck((Eigen.aew*)self) * col + row);
+            return *(double**)self + (OuterStride((Eigen.aew*)self) * col + row);
         }
         internal static double* Data(Eigen.FixedRecord49* self)
         {
@@ -1267,15 +1267,15 @@ using System;
         }
         internal static double* ElementPointer(Eigen.FixedRecord48* self, long rowId, long colId)
         {
-            // Same column-major rule as the row/col overload above; the stride comes from tck, not
+            // Same column-major rule as the row/col overload above; the stride comes from OuterStride, not
             // from the column count.
-            return *(double**)self + (tck((Eigen.aew*)self) * colId + rowId);
+            return *(double**)self + (OuterStride((Eigen.aew*)self) * colId + rowId);
         }
         internal static double* ElementPointer(Eigen.FixedRecord51* self, long row, long col)
         {
-            // Column-major addressing with the stride taken from tcr; stride 4, row 1, col 2 gives
+            // Column-major addressing with the stride taken from OuterStride; stride 4, row 1, col 2 gives
             // offset 9.
-            return *(double**)self + (tcr((Eigen.afa*)self) * col + row);
+            return *(double**)self + (OuterStride((Eigen.afa*)self) * col + row);
         }
         internal static double* Data(Eigen.FixedRecord51* self)
         {
@@ -1283,8 +1283,8 @@ using System;
         }
         internal static double* ElementPointer(Eigen.FixedRecord50* self, long rowId, long colId)
         {
-            // Same rule as the row/col overload above, with the stride from tcr.
-            return *(double**)self + (tcr((Eigen.afa*)self) * colId + rowId);
+            // Same rule as the row/col overload above, with the stride from OuterStride.
+            return *(double**)self + (OuterStride((Eigen.afa*)self) * colId + rowId);
         }
         /// <summary>
         /// Writes value into the first 8 bytes and returns self for chaining.

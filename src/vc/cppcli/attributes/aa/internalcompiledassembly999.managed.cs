@@ -2,7 +2,7 @@ internal partial class Module1
 {
     internal unsafe static long ToDfjLong(Eigen.dfc* expression)
     {
-        return Module1.abtf((Eigen.dfj*)expression);
+        return Module1.Rows((Eigen.dfj*)expression);
     }
 
 
@@ -14,7 +14,7 @@ internal partial class Module1
 
     internal unsafe static long ToDfkLong(Eigen.dfa* expression)
     {
-        return Module1.abti((Eigen.dfk*)expression);
+        return Module1.Rows((Eigen.dfk*)expression);
     }
 
 
@@ -26,7 +26,7 @@ internal partial class Module1
 
     internal unsafe static long ToDflLong(Eigen.dex* expression)
     {
-        return Module1.abtl((Eigen.dfl*)expression);
+        return Module1.Rows((Eigen.dfl*)expression);
     }
 
 
@@ -156,7 +156,7 @@ internal partial class Module1
     {
         // The arguments are passed as inner, then outer, the reverse of this method's own
         // parameter order.
-        Module1.SetSizes(layout, inner, outer);
+        Module1.AssignCoeff(layout, inner, outer);
     }
 
 
