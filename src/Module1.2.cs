@@ -324,8 +324,8 @@ internal partial class Module1
     }
     internal static unsafe Eigen.ColumnVector* CopyKsToCd(Eigen.VectorSource* self, Eigen.ColumnVector* other)
     {
-        // urz fills other's data into self, and self is returned so calls can be chained.
-        urz((Eigen.ColumnVector*)self, other);
+        // AssignSparseToSparse fills other's data into self, and self is returned so calls can be chained.
+        AssignSparseToSparse((Eigen.ColumnVector*)self, other);
         return (Eigen.ColumnVector*)self;
     }
     internal static unsafe void AssignOaFromKy(Eigen.oa* self, Eigen.ky* other)
@@ -343,37 +343,37 @@ internal partial class Module1
     internal static unsafe void ConstructRangeDf(Eigen.GenericMatrix* self, std.GenericRange* begin, std.GenericRange* end)
     {
         Eigen.@internal.df _Dummy = default;
-        swv(begin, end, self, _Dummy);
+        SetFromTriplets(begin, end, self, _Dummy);
     }
     internal static unsafe Eigen.GenericMatrix* CopyAssignRi(Eigen.GenericMatrix* self, Eigen.ReflectFlag* other)
     {
-        // Only the first byte of other acts as the flag. When it is set, swz runs before tud, and
-        // tud always runs, so the order matters when both are called.
+        // Only the first byte of other acts as the flag. When it is set, InitAssignment runs before AssignSparseToSparse, and
+        // AssignSparseToSparse always runs, so the order matters when both are called.
         if (((bool*)other)[0])
         {
-            swz(self, (Eigen.ReflectInfo*)other);
+            InitAssignment(self, (Eigen.ReflectInfo*)other);
         }
-        tud(self, (Eigen.ReflectInfo*)other);
+        AssignSparseToSparse(self, (Eigen.ReflectInfo*)other);
         return self;
     }
     internal static unsafe Eigen.GenericMatrix* CopyAssignRk(Eigen.GenericMatrix* self, Eigen.RotateFlag* other)
     {
-        // The first byte works as a flag that adds the sxb step ahead of tuc, and tuc always runs.
+        // The first byte works as a flag that adds the InitAssignment step ahead of AssignSparseToSparse, and AssignSparseToSparse always runs.
         if (((bool*)other)[0])
         {
-            sxb(self, (Eigen.RotateInfo*)other);
+            InitAssignment(self, (Eigen.RotateInfo*)other);
         }
-        tuc(self, (Eigen.RotateInfo*)other);
+        AssignSparseToSparse(self, (Eigen.RotateInfo*)other);
         return self;
     }
     internal static unsafe Eigen.GenericMatrix* CopyAssignRm(Eigen.GenericMatrix* self, Eigen.ScaleFlag* other)
     {
-        // The first byte works as a flag that adds the sxd step ahead of tub, and tub always runs.
+        // The first byte works as a flag that adds the InitAssignment step ahead of AssignSparseToSparse, and AssignSparseToSparse always runs.
         if (((bool*)other)[0])
         {
-            sxd(self, (Eigen.ScaleInfo*)other);
+            InitAssignment(self, (Eigen.ScaleInfo*)other);
         }
-        tub(self, (Eigen.ScaleInfo*)other);
+        AssignSparseToSparse(self, (Eigen.ScaleInfo*)other);
         return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]

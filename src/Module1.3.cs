@@ -74,9 +74,9 @@ partial class Module1
     }
     internal static unsafe long LoadLongFromPointer( Eigen.@internal.uf* a )
     {
-        // Reads the first 8 bytes of the uf record as a long and passes it to qzu. The record must
+        // Reads the first 8 bytes of the uf record as a long and passes it to NonZeros. The record must
         // be at least 8 bytes long.
-        return qzu(*(long*)( a ));
+        return NonZeros(*(long*)( a ));
     }
     internal static unsafe void SubtractInPlace( Eigen.@internal.adi* c, double* a, double* b )
     {
@@ -154,9 +154,9 @@ partial class Module1
     }
     internal static unsafe Eigen.@internal.avh* InitializeAvhFromXpr( Eigen.@internal.avh* a, Eigen.rp* xpr )
     {
-        // Casts the target to avp and has vdv set it up from xpr. The same pointer is returned so
+        // Casts the target to avp and has InitializeFromXpr set it up from xpr. The same pointer is returned so
         // the call can be used as an expression.
-        vdv((Eigen.@internal.avp*)( a ), xpr);
+        InitializeFromXpr((Eigen.@internal.avp*)( a ), xpr);
         return a;
     }
     internal static unsafe Eigen.@internal.axk* PassThroughAxk( Eigen.@internal.axk* a )
@@ -198,7 +198,7 @@ partial class Module1
     }
     internal static unsafe Eigen.@internal.avk* InitializeAvkFromXpr( Eigen.@internal.avk* a, Eigen.rp* xpr )
     {
-        vdv((Eigen.@internal.avp*)( a ), xpr);
+        InitializeFromXpr((Eigen.@internal.avp*)( a ), xpr);
         return a;
     }
     internal static unsafe Eigen.@internal.ayk* PassThroughAyk( Eigen.@internal.ayk* a )
@@ -215,7 +215,7 @@ partial class Module1
     }
     internal static unsafe Eigen.@internal.avn* InitializeAvnFromXpr( Eigen.@internal.avn* a, Eigen.rp* xpr )
     {
-        vdv((Eigen.@internal.avp*)( a ), xpr);
+        InitializeFromXpr((Eigen.@internal.avp*)( a ), xpr);
         return a;
     }
     internal static unsafe long GetOneAbm( Eigen.@internal.abm* a )
@@ -242,20 +242,20 @@ partial class Module1
     }
     internal static unsafe void CopyGmToGm( Eigen.GenericMatrix* dst, Eigen.GenericMatrix* src )
     {
-        whx(dst, src);
+        AssignSparseToSparse(dst, src);
     }
     internal static unsafe void CopyAdkIntoGm( Eigen.GenericMatrix* dst, Eigen.adk* src, Eigen.@internal.aek* func )
     {
-        // The func argument is not passed on to uru; only dst and src reach it.
-        uru(dst, src);
+        // The func argument is not passed on to AssignSparseToSparse; only dst and src reach it.
+        AssignSparseToSparse(dst, src);
     }
     internal static unsafe void CopyAkmIntoAfa( Eigen.afa* dst, Eigen.akm* src, Eigen.@internal.aek* func, void* unused )
     {
-        vwy(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe void CopyAksIntoQg( Eigen.qg* dst, Eigen.aks* src, Eigen.@internal.aek* func, void* unused )
     {
-        vwu(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe long GetZeroAbi( Eigen.abi* m )
     {
@@ -313,8 +313,8 @@ partial class Module1
     }
     internal static unsafe long GetSizeAci( Eigen.aci* m )
     {
-        // The size comes from vwm after aci is viewed as aap.
-        return vwm((Eigen.aap*)( m ));
+        // The size comes from FirstAligned after aci is viewed as aap.
+        return FirstAligned((Eigen.aap*)( m ));
     }
     internal static unsafe int ExecuteFaCall( Eigen.@internal.alh* b, Eigen.@internal.NativeBlock43* a )
     {
@@ -340,7 +340,7 @@ partial class Module1
     }
     internal static unsafe void CopyGmIntoAeo( Eigen.aeo* dst, Eigen.GenericMatrix* src )
     {
-        whm(dst, src);
+        AssignSparseToSparse(dst, src);
     }
     internal static unsafe void NoOpCc( Eigen.FixedRecord83* value )
     { 
@@ -433,9 +433,9 @@ partial class Module1
     }
     internal static unsafe long GetCountFromAzg( Eigen.@internal.azg* a )
     {
-        // Passes the raw 8-byte value at the start of azg to vna, unchanged. ReadHandleAzg reads
+        // Passes the raw 8-byte value at the start of azg to NonZerosAyj, unchanged. ReadHandleAzg reads
         // this same slot as a pointer.
-        return vna(*(long*)( a ));
+        return NonZerosAyj(*(long*)( a ));
     }
     internal static unsafe void NoOpAzp( Eigen.@internal.azp* a )
     { 
@@ -482,8 +482,8 @@ partial class Module1
     }
     internal static unsafe long GetCountAff( Eigen.aff* a )
     {
-        // The count comes from vnm after aff is viewed as aox.
-        return vnm((Eigen.aox*)( a ));
+        // The count comes from Rows after aff is viewed as aox.
+        return Rows((Eigen.aox*)( a ));
     }
     internal static unsafe long GetOneAff( Eigen.aff* a )
     {
@@ -594,28 +594,28 @@ partial class Module1
     }
     internal static unsafe void CopyGmIntoGm( Eigen.GenericMatrix* dst, Eigen.GenericMatrix* src, Eigen.@internal.aek* func )
     {
-        // The func argument is ignored here; the copy goes through whx, just as in CopyGmToGm.
-        whx(dst, src);
+        // The func argument is ignored here; the copy goes through AssignSparseToSparse, just as in CopyGmToGm.
+        AssignSparseToSparse(dst, src);
     }
     internal static unsafe void CopyAkmIntoAfaPlain( Eigen.afa* dst, Eigen.akm* src, Eigen.@internal.aek* func )
     {
-        vwy(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe void CopyAtqIntoAog( Eigen.aog* dst, Eigen.atq* src, Eigen.@internal.aek* func, void* unused )
     {
-        wkh(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe void CopyAttIntoAnw( Eigen.anw* dst, Eigen.att* src, Eigen.@internal.aek* func, void* unused )
     {
-        wkg(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe void CopyAtvIntoGu( Eigen.GenericView* dst, Eigen.atv* src, Eigen.@internal.aek* func, void* unused )
     {
-        wkf(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe void CopyAksIntoQgPlain( Eigen.qg* dst, Eigen.aks* src, Eigen.@internal.aek* func )
     {
-        vwu(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe long GetZeroAie( Eigen.aie* m )
     {
@@ -634,7 +634,7 @@ partial class Module1
     }
     internal static unsafe void CopyQxIntoCc( Eigen.FixedRecord83* dst, Eigen.qx* src, Eigen.@internal.aek* func, void* unused )
     {
-        wka(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe long GetZeroAdqView( Eigen.adq* m )
     {
@@ -646,7 +646,7 @@ partial class Module1
     }
     internal static unsafe long GetSizeAciView( Eigen.aci* m )
     {
-        return vwm((Eigen.aap*)( m ));
+        return FirstAligned((Eigen.aap*)( m ));
     }
     internal static unsafe void StoreVectorToDouble( double* to, __m128d* from )
     {
@@ -658,14 +658,14 @@ partial class Module1
     }
     internal static unsafe Eigen.aeo* CopyGoIntoAeo( Eigen.agx* a, Eigen.go* other )
     {
-        // Treats agx storage as aeo and go as GenericMatrix before copying with whm. Both types
+        // Treats agx storage as aeo and go as GenericMatrix before copying with AssignSparseToSparse. Both types
         // must share the same layout for the copy to be correct.
-        whm((Eigen.aeo*)( a ), (Eigen.GenericMatrix*)( other ));
+        AssignSparseToSparse((Eigen.aeo*)( a ), (Eigen.GenericMatrix*)( other ));
         return (Eigen.aeo*)( a );
     }
     internal static unsafe void CopyGmIntoAeoWithFunc( Eigen.aeo* dst, Eigen.GenericMatrix* src, Eigen.@internal.aek* func )
     {
-        whm(dst, src);
+        AssignSparseToSparse(dst, src);
     }
     /// <summary>
     /// Dereferences once and returns the stored long pointer, leaving the iterator slot itself
@@ -680,13 +680,13 @@ partial class Module1
     }
     internal static unsafe void CopyGmIntoAyj( Eigen.ayj* dst, Eigen.GenericMatrix* src )
     {
-        wwr(dst, src);
+        AssignSparseToSparse(dst, src);
     }
     internal static unsafe Eigen.ColumnVector* AssignAysIntoCd( Eigen.VectorSource* a, Eigen.ays* other )
     {
         // Copies from ays into the ColumnVector view of a, then returns that same storage retyped
         // as ColumnVector.
-        whl((Eigen.ColumnVector*)( a ), (Eigen.ayj*)( other ));
+        AssignSparseToSparse((Eigen.ColumnVector*)( a ), (Eigen.ayj*)( other ));
         return (Eigen.ColumnVector*)( a );
     }
     internal static unsafe void NoOpQgFromCf( Eigen.qg* dst, Eigen.FixedRecord84* src, Eigen.@internal.aek* func )
@@ -737,7 +737,7 @@ partial class Module1
         Eigen.hd* block_xpr = (Eigen.hd*)( a );
         // The b buffer is filled with data taken from a, which means the destination is the second
         // argument here. The function returns b.
-        wba(z, block_xpr, i);
+        InitializeColumnBlock(z, block_xpr, i);
         return b;
     }
     internal static unsafe void NoOpBax( Eigen.@internal.NativeBlock73* a )
@@ -784,13 +784,13 @@ partial class Module1
     }
     internal static unsafe void ResetBcaState( Eigen.@internal.bca* a )
     { 
-        // Reinterprets bca as bcf so it can be reset through vud.
-        vud((Eigen.@internal.bcf*)( a ));
+        // Reinterprets bca as bcf so it can be reset through Destroy.
+        Destroy((Eigen.@internal.bcf*)( a ));
     }
     internal static unsafe void ResetBcdState( Eigen.@internal.bcd* a )
     { 
         // ResetBcaState uses the same bcf reset path, here applied to bcd.
-        vud((Eigen.@internal.bcf*)( a ));
+        Destroy((Eigen.@internal.bcf*)( a ));
     }
     internal static unsafe void NoOpBcr( Eigen.@internal.bcr* a )
     { 
@@ -833,7 +833,7 @@ partial class Module1
     }
     internal static unsafe void CopyAyjIntoCd( Eigen.ColumnVector* dst, Eigen.ayj* src, Eigen.@internal.aek* func )
     {
-        whl(dst, src);
+        AssignSparseToSparse(dst, src);
     }
     internal static unsafe Eigen.bdz* CastBdyToBdz( Eigen.bdy* a )
     {
@@ -841,7 +841,7 @@ partial class Module1
     }
     internal static unsafe void CopyGmIntoAeoPlain( Eigen.aeo* dst, Eigen.GenericMatrix* src, Eigen.@internal.aek* func )
     {
-        whm(dst, src);
+        AssignSparseToSparse(dst, src);
     }
     internal static unsafe long GetZeroAdr( Eigen.adr* value )
     {
@@ -857,13 +857,13 @@ partial class Module1
     }
     internal static unsafe void CopyGmIntoGmPlain( Eigen.GenericMatrix* dst, Eigen.GenericMatrix* src, Eigen.@internal.aek* func )
     {
-        whx(dst, src);
+        AssignSparseToSparse(dst, src);
     }
     internal static unsafe Eigen.baw* AssignHdIntoBaw( Eigen.baw* a, Eigen.hd* xpr, long i )
     {
-        // Hands the block expression and index i to wba. The baw target is reinterpreted as bfa
+        // Hands the block expression and index i to InitializeColumnBlock. The baw target is reinterpreted as bfa
         // for that call.
-        wba((Eigen.@internal.bfa*)( a ), xpr, i);
+        InitializeColumnBlock((Eigen.@internal.bfa*)( a ), xpr, i);
         return a;
     }
     internal static unsafe Eigen.FixedRecord85* CastAszToAmq( Eigen.asz* a )
@@ -906,7 +906,7 @@ partial class Module1
     internal static unsafe Eigen.bew* AssignHdIntoBew( Eigen.bew* a, Eigen.hd* xpr, long i )
     {
         // This works the same way as AssignHdIntoBaw, but the target is of type bew.
-        wba((Eigen.@internal.bfa*)( a ), xpr, i);
+        InitializeColumnBlock((Eigen.@internal.bfa*)( a ), xpr, i);
         return a;
     }
     internal static unsafe double* ReadPointerAnb( Eigen.anb* a )
@@ -1139,15 +1139,15 @@ partial class Module1
     }
     internal static unsafe void CopyAtqIntoAogPlain( Eigen.aog* dst, Eigen.atq* src, Eigen.@internal.aek* func )
     {
-        wkh(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe void CopyAttIntoAnwPlain( Eigen.anw* dst, Eigen.att* src, Eigen.@internal.aek* func )
     {
-        wkg(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe void CopyAtvIntoGuPlain( Eigen.GenericView* dst, Eigen.atv* src, Eigen.@internal.aek* func )
     {
-        wkf(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe long GetZeroAieView( Eigen.aie* m )
     {
@@ -1155,7 +1155,7 @@ partial class Module1
     }
     internal static unsafe void CopyQxIntoCcPlain( Eigen.FixedRecord83* dst, Eigen.qx* src, Eigen.@internal.aek* func )
     {
-        wka(dst, src, func);
+        CallDenseAssignmentLoop(dst, src, func);
     }
     internal static unsafe void NoOpRangeLongs( long** _First, long** _Last )
     { 
@@ -1166,14 +1166,14 @@ partial class Module1
     }
     internal static unsafe Eigen.ayj* AssignGoIntoAyj( Eigen.ays* a, Eigen.go* other )
     {
-        // Treats ays storage as ayj and go as GenericMatrix before copying with wwr, then returns
+        // Treats ays storage as ayj and go as GenericMatrix before copying with AssignSparseToSparse, then returns
         // the ayj view.
-        wwr((Eigen.ayj*)( a ), (Eigen.GenericMatrix*)( other ));
+        AssignSparseToSparse((Eigen.ayj*)( a ), (Eigen.GenericMatrix*)( other ));
         return (Eigen.ayj*)( a );
     }
     internal static unsafe void CopyGmIntoAyjPlain( Eigen.ayj* dst, Eigen.GenericMatrix* src, Eigen.@internal.aek* func )
     {
-        wwr(dst, src);
+        AssignSparseToSparse(dst, src);
     }
     internal static unsafe void StoreVectorToDoublePtr( Eigen.@internal.aek* c, double* a, __m128d* b )
     {

@@ -79,24 +79,24 @@ internal static unsafe Eigen.ayj* AssignFromRef(
 Eigen.ays* a,
 Eigen.ayj* other)
     {
-        zag(((Eigen.ayj*)(a)), other);
+        AssignSparseToSparse(((Eigen.ayj*)(a)), other);
         return ((Eigen.ayj*)(a));
     }
 /// <summary>
-/// Here the second argument is the destination. wrw receives b first and a second.
+/// Here the second argument is the destination. AssignFrom receives b first and a second.
 /// </summary>
 internal static unsafe Eigen.boi* CopyToBlock(
 Eigen.bhg* a,
 Eigen.boi* b)
     {
-        wrw(((Eigen.@internal.biu*)(b)), ((Eigen.@internal.biu*)(a)));
+        AssignFrom(((Eigen.@internal.biu*)(b)), ((Eigen.@internal.biu*)(a)));
         return b;
     }
 internal static unsafe void CopyMatrix(
 Eigen.aeo* dst,
 Eigen.aeo* src)
     {
-        yka(dst, src);
+        AssignSparseToSparse(dst, src);
     }
 /// <summary>
 /// Loads the pointer stored at _Val. _Val must not be null.
@@ -199,18 +199,18 @@ internal static unsafe Eigen.ayj* AssignFromGz(
 Eigen.ays* a,
 Eigen.gz* other)
     {
-        xwo(((Eigen.ayj*)(a)), ((Eigen.gy*)(other)));
+        AssignSparseToSparse(((Eigen.ayj*)(a)), ((Eigen.gy*)(other)));
         return ((Eigen.ayj*)(a));
     }
 /// <summary>
-/// The functor argument is not used. The assignment is always the plain one done by xwo.
+/// The functor argument is not used. The assignment is always the plain one done by AssignSparseToSparse.
 /// </summary>
 internal static unsafe void AssignDenseWith(
 Eigen.ayj* dst,
 Eigen.gy* src,
 Eigen.@internal.aek* func)
     {
-        xwo(dst, src);
+        AssignSparseToSparse(dst, src);
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static unsafe Boolean AreMatricesEqual(
@@ -418,7 +418,7 @@ Eigen.ayj* dst,
 Eigen.gy* src,
 Eigen.@internal.aek* p2)
     {
-        xwo(dst, src);
+        AssignSparseToSparse(dst, src);
     }
 /// <summary>
 /// Same pass-through as GetAlphaScalar: the scale is exactly *alpha.
@@ -448,7 +448,7 @@ internal static unsafe Eigen.boi* CopyFromMatrix(
 Eigen.boi* a,
 Eigen.bhh* matrix)
     {
-        wrw(((Eigen.@internal.biu*)(a)), ((Eigen.@internal.biu*)(matrix)));
+        AssignFrom(((Eigen.@internal.biu*)(a)), ((Eigen.@internal.biu*)(matrix)));
         return a;
     }
 internal static unsafe Eigen.boi* AsBase(Eigen.bqs* a)
@@ -591,14 +591,14 @@ internal static unsafe Eigen.brc* AsPointer(Eigen.brc* a)
         return a;
     }
     /// <summary>
-    /// The copy goes through the shared biu view. Self-assignment is passed straight to wrw.
+    /// The copy goes through the shared biu view. Self-assignment is passed straight to AssignFrom.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
 internal static unsafe Eigen.boi* AssignFrom(
 Eigen.boi* a,
 Eigen.boi* other)
     {
-        wrw(((Eigen.@internal.biu*)(a)), ((Eigen.@internal.biu*)(other)));
+        AssignFrom(((Eigen.@internal.biu*)(a)), ((Eigen.@internal.biu*)(other)));
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
@@ -606,7 +606,7 @@ internal static unsafe Eigen.bhh* AssignFrom(
 Eigen.bhh* a,
 Eigen.bhh* other)
     {
-        wrw(((Eigen.@internal.biu*)(a)), ((Eigen.@internal.biu*)(other)));
+        AssignFrom(((Eigen.@internal.biu*)(a)), ((Eigen.@internal.biu*)(other)));
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
@@ -614,7 +614,7 @@ internal static unsafe Eigen.biq* AssignFrom(
 Eigen.biq* a,
 Eigen.biq* other)
     {
-        wrw(((Eigen.@internal.biu*)(a)), ((Eigen.@internal.biu*)(other)));
+        AssignFrom(((Eigen.@internal.biu*)(a)), ((Eigen.@internal.biu*)(other)));
         return a;
     }
 internal static unsafe Eigen.brd* AsPointer(Eigen.brd* a)
@@ -707,10 +707,10 @@ Eigen.FixedRecord47* a,
 Int64 rowId,
 Int64 colId)
     {
-        // Same column-major rule, with the stride taken from xsi on the record viewed as
+        // Same column-major rule, with the stride taken from OuterStride on the record viewed as
         // Eigen.bro. The stride can be larger than the row count, so it must not be swapped for
         // rows.
-        return (*((double**)(a))) + (xsi(((Eigen.bro*)(a))) * colId + rowId);
+        return (*((double**)(a))) + (OuterStride(((Eigen.bro*)(a))) * colId + rowId);
     }
 internal static unsafe double* GetOtherElementPointer(
 Eigen.FixedRecord47* a,
@@ -718,7 +718,7 @@ Int64 rowId,
 Int64 colId)
     {
         // Identical arithmetic to GetElementPointer for FixedRecord47. Callers may use either one.
-        return (*((double**)(a))) + (xsi(((Eigen.bro*)(a))) * colId + rowId);
+        return (*((double**)(a))) + (OuterStride(((Eigen.bro*)(a))) * colId + rowId);
     }
 /// <summary>
 /// Returns outer unchanged. Paired with GetInnerIndex, which returns inner.
@@ -765,11 +765,11 @@ double* ptr)
         return ptr;
     }
 /// <summary>
-/// The stride is whatever xsi reports for the bro view.
+/// The stride is whatever OuterStride reports for the bro view.
 /// </summary>
 internal static unsafe Int64 GetStride(Eigen.brw* a)
     {
-        return xsi(((Eigen.bro*)(a)));
+        return OuterStride(((Eigen.bro*)(a)));
     }
 internal static unsafe Int64 GetOneSize(Eigen.brw* a)
     {
@@ -822,7 +822,7 @@ internal static unsafe Eigen.brq* AsPointer(Eigen.brq* a)
     }
 internal static unsafe Int64 QueryStride(Eigen.brw* a)
     {
-        return xsi(((Eigen.bro*)(a)));
+        return OuterStride(((Eigen.bro*)(a)));
     }
 internal static unsafe Int64 GetOtherOneSize(Eigen.brw* a)
     {
@@ -912,14 +912,14 @@ internal static unsafe void CopyDense(
 Eigen.ayj* dst,
 Eigen.ayj* src)
     {
-        zag(dst, src);
+        AssignSparseToSparse(dst, src);
     }
 internal static unsafe void CopyMatrixUsing(
 Eigen.aeo* dst,
 Eigen.aeo* src,
 Eigen.@internal.aek* p2)
     {
-        yka(dst, src);
+        AssignSparseToSparse(dst, src);
     }
 internal static unsafe double** UnwrapIterator(double** _Arg)
     {
@@ -991,7 +991,7 @@ internal static unsafe Int64** UnwrapIterator(Int64** _Arg)
         return _Arg;
     }
 /// <summary>
-/// Forwards to xyt in the order lhs, rhs, res, alpha. res is the output operand.
+/// Forwards to SparseTimeDenseProduct in the order lhs, rhs, res, alpha. res is the output operand.
 /// </summary>
 internal static unsafe void MultiplyAddLhsRhs(
 Eigen.gr* lhs,
@@ -999,7 +999,7 @@ Eigen.FixedRecord84* rhs,
 Eigen.FixedRecord84* res,
 Double* alpha)
     {
-        xyt(lhs, rhs, res, alpha);
+        SparseTimeDenseProduct(lhs, rhs, res, alpha);
     }
 /// <summary>
 /// Raw 64-bit pointer copy, as in the double iterator overloads.
@@ -1037,7 +1037,7 @@ Eigen.GenericMatrix* lhs,
 Eigen.FixedRecord84* rhs,
 Double* alpha)
     {
-        zhn(lhs, rhs, dst, alpha);
+        SparseTimeDenseProduct(lhs, rhs, dst, alpha);
     }
 /// <summary>
 /// Returns the stored pointer; _Off is not added to it.
@@ -1089,7 +1089,7 @@ UInt64 size)
         free(ptr);
     }
 /// <summary>
-/// k, m and n are passed by pointer, so yjo may change them in place.
+/// k, m and n are passed by pointer, so EvaluateProductBlockingSizesHeuristic may change them in place.
 /// </summary>
 internal static unsafe void ComputeThreadCount(
 Int64* k,
@@ -1097,7 +1097,7 @@ Int64* m,
 Int64* n,
 Int64 num_threads)
     {
-        yjo(k, m, n, num_threads);
+        EvaluateProductBlockingSizesHeuristic(k, m, n, num_threads);
     }
 /// <summary>
 /// Returns the first double stored in the object whatever row and col are, so this fits only a
@@ -1213,7 +1213,7 @@ Eigen.aeo* dst,
 Eigen.aeo* src,
 Eigen.@internal.aek* p2)
     {
-        yka(dst, src);
+        AssignSparseToSparse(dst, src);
     }
 internal static unsafe Eigen.btl* AsBase(Eigen.bvf* a)
     {
@@ -1350,14 +1350,14 @@ internal static unsafe Eigen.btn* AsPointer(Eigen.btn* a)
         return a;
     }
     /// <summary>
-    /// Uses xsh through the bsn view, not wrw as the boi overloads do.
+    /// Uses AssignFrom through the bsn view, not through the biu view as the boi overloads do.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
 internal static unsafe Eigen.brr* AssignFrom(
 Eigen.brr* a,
 Eigen.brr* other)
     {
-        xsh(((Eigen.@internal.bsn*)(a)), ((Eigen.@internal.bsn*)(other)));
+        AssignFrom(((Eigen.@internal.bsn*)(a)), ((Eigen.@internal.bsn*)(other)));
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
@@ -1365,7 +1365,7 @@ internal static unsafe Eigen.bsh* AssignFrom(
 Eigen.bsh* a,
 Eigen.bsh* other)
     {
-        xsh(((Eigen.@internal.bsn*)(a)), ((Eigen.@internal.bsn*)(other)));
+        AssignFrom(((Eigen.@internal.bsn*)(a)), ((Eigen.@internal.bsn*)(other)));
         return a;
     }
 internal static unsafe Eigen.bvt* AsPointer(Eigen.bvt* a)
@@ -1380,22 +1380,22 @@ internal static unsafe void Release(Eigen.@internal.bvv* a)
     {
     }
 /// <summary>
-/// The single entry point to ycg. The other sparse-from-matrix helpers forward here.
+/// The single entry point to SolveTriangularInPlace. The other sparse-from-matrix helpers forward here.
 /// </summary>
 internal static unsafe void AssignSparseFromMatrix(
 Eigen.any* lhs,
 Eigen.anw* rhs)
     {
-        ycg(lhs, rhs);
+        SolveTriangularInPlace(lhs, rhs);
     }
 /// <summary>
-/// The single entry point to ycf for sparse product assignment.
+/// The single entry point to SolveTriangularInPlace for sparse product assignment.
 /// </summary>
 internal static unsafe void AssignSparseFromProduct(
 Eigen.aoi* lhs,
 Eigen.aog* rhs)
     {
-        ycf(lhs, rhs);
+        SolveTriangularInPlace(lhs, rhs);
     }
 /// <summary>
 /// Returns the pointer stored in the first field, which this object does not own.

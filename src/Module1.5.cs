@@ -684,13 +684,13 @@
                 return b;
             }
             internal unsafe static void CallAssignFirst(Eigen.bsx* dst, Eigen.bta* src, Eigen.@internal.aek* func) {
-                // Forwards the arguments unchanged to zxm. func is passed as a pointer and is not
+                // Forwards the arguments unchanged to CallDenseAssignmentLoop. func is passed as a pointer and is not
                 // read here.
-                zxm(dst, src, func);
+                CallDenseAssignmentLoop(dst, src, func);
             }
             internal unsafe static void CallAssignSecond(Eigen.bsx* dst, Eigen.btd* src, Eigen.@internal.aek* func) {
-                // Forwards the arguments unchanged to zxl.
-                zxl(dst, src, func);
+                // Forwards the arguments unchanged to CallDenseAssignmentLoop.
+                CallDenseAssignmentLoop(dst, src, func);
             }
             internal unsafe static double ReadScaleAlpha(double * alpha, Eigen.FixedRecord83* lhs, Eigen.bes* rhs) {
                 // Only alpha is read. lhs and rhs are never dereferenced and may be null.
@@ -700,8 +700,8 @@
                 return _Arg;
             }
             internal unsafe static void RunProduct(Eigen.cmu* lhs, Eigen.clz* rhs, Eigen.clz* res, double* alpha) {
-                // All four pointers go to zxe as they are. alpha is not read at this point.
-                zxe(lhs, rhs, res, alpha);
+                // All four pointers go to SparseTimeDenseProduct as they are. alpha is not read at this point.
+                SparseTimeDenseProduct(lhs, rhs, res, alpha);
             }
             internal unsafe static void ReleaseSlot116(Eigen.qg* a) {
             }
@@ -832,12 +832,12 @@
             internal unsafe static void ReleaseSlot143(Eigen.@internal.crb* a) {
             }
             internal unsafe static long ResolveSize(Eigen.byq* a) {
-                // Reinterprets the pointer as ccs before calling yob. No conversion or copy takes
+                // Reinterprets the pointer as ccs before calling Rows. No conversion or copy takes
                 // place, so the two types must share a layout from offset zero.
-                return yob((Eigen.ccs*)a);
+                return Rows((Eigen.ccs*)a);
             }
             internal unsafe static long UnitSize(Eigen.byq* a) {
-                // Always 1, whereas ResolveSize asks yob for the same type.
+                // Always 1, whereas ResolveSize asks Rows for the same type.
                 return 1L;
             }
             internal unsafe static double* LoadPointer18(Eigen.cei* a) {
@@ -914,8 +914,8 @@
             }
             internal unsafe static long ResolveCount(Eigen.@internal.crn* a) {
                 // Reads the first 8 bytes of a as a long and passes that value, not the pointer,
-                // to qzu.
-                return qzu(*(long*)a);
+                // to NonZeros.
+                return NonZeros(*(long*)a);
             }
             internal unsafe static void ReleaseSlot157(Eigen.@internal.cse* a) {
             }

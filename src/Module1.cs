@@ -426,7 +426,7 @@ return (void*)self;
 /// </summary>
 internal static unsafe void* DisposeCdMatrix(Eigen.ColumnVector* self, uint flags)
 {
-Module1.rac(self);
+Module1.DestroySparseMatrix(self);
 if ((flags & 1) != 0)
 {
 Module1.delete((void*)self, 72UL);

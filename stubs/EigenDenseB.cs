@@ -18,14 +18,14 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void vwu(Eigen.qg* dst, Eigen.aks* src, Eigen.@internal.aek* func)
+    internal static unsafe void CallDenseAssignmentLoop(Eigen.qg* dst, Eigen.aks* src, Eigen.@internal.aek* func)
     {
         // qg read as a vector view: data @0, size @8. aks walks akl's data with inner stride 1 (GetOneAks).
         long n = *(long*)((byte*)dst + 8);
         CopyCoefficients(*(double**)dst, n, *(double**)ReadHandleAks(src), n, n, 1);
     }
 
-    internal static unsafe void vwy(Eigen.afa* dst, Eigen.akm* src, Eigen.@internal.aek* func)
+    internal static unsafe void CallDenseAssignmentLoop(Eigen.afa* dst, Eigen.akm* src, Eigen.@internal.aek* func)
     {
         // akl is a direct-access view (AsBase(akl*) gives aew), so its column stride is OuterStride.
         Eigen.akl* m = ReadHandleAkm(src);
@@ -33,67 +33,67 @@ internal partial class Module1
             *(long*)((byte*)dst + 8), *(long*)((byte*)dst + 16));
     }
 
-    internal static unsafe void wka(Eigen.FixedRecord83* dst, Eigen.qx* src, Eigen.@internal.aek* func)
+    internal static unsafe void CallDenseAssignmentLoop(Eigen.FixedRecord83* dst, Eigen.qx* src, Eigen.@internal.aek* func)
     {
         // A plain matrix into a resizable MatrixXd is the MatrixXd copy-assign.
         DenseCopyAssign((byte*)dst, (byte*)src, true, 8);
     }
 
-    internal static unsafe void wkf(Eigen.GenericView* dst, Eigen.atv* src, Eigen.@internal.aek* func)
+    internal static unsafe void CallDenseAssignmentLoop(Eigen.GenericView* dst, Eigen.atv* src, Eigen.@internal.aek* func)
     {
         CopyCoefficients(*(double**)dst, OuterStride(dst), *(double**)src, *(long*)((byte*)src + 8),
             *(long*)((byte*)dst + 8), *(long*)((byte*)dst + 16));
     }
 
-    internal static unsafe void wkg(Eigen.anw* dst, Eigen.att* src, Eigen.@internal.aek* func)
+    internal static unsafe void CallDenseAssignmentLoop(Eigen.anw* dst, Eigen.att* src, Eigen.@internal.aek* func)
     {
         CopyCoefficients(*(double**)dst, OuterStride(dst), *(double**)src, *(long*)((byte*)src + 8),
             *(long*)((byte*)dst + 8), *(long*)((byte*)dst + 16));
     }
 
-    internal static unsafe void wkh(Eigen.aog* dst, Eigen.atq* src, Eigen.@internal.aek* func)
+    internal static unsafe void CallDenseAssignmentLoop(Eigen.aog* dst, Eigen.atq* src, Eigen.@internal.aek* func)
     {
         CopyCoefficients(*(double**)dst, OuterStride(dst), *(double**)src, *(long*)((byte*)src + 8),
             *(long*)((byte*)dst + 8), *(long*)((byte*)dst + 16));
     }
 
-    internal static unsafe void zxl(Eigen.bsx* dst, Eigen.btd* src, Eigen.@internal.aek* func)
+    internal static unsafe void CallDenseAssignmentLoop(Eigen.bsx* dst, Eigen.btd* src, Eigen.@internal.aek* func)
     {
         long rows = *(long*)((byte*)dst + 8);
         CopyCoefficients(*(double**)dst, rows, *(double**)src, *(long*)((byte*)src + 8), rows, *(long*)((byte*)dst + 16));
     }
 
-    internal static unsafe void zxm(Eigen.bsx* dst, Eigen.bta* src, Eigen.@internal.aek* func)
+    internal static unsafe void CallDenseAssignmentLoop(Eigen.bsx* dst, Eigen.bta* src, Eigen.@internal.aek* func)
     {
         long rows = *(long*)((byte*)dst + 8);
         CopyCoefficients(*(double**)dst, rows, *(double**)src, *(long*)((byte*)src + 8), rows, *(long*)((byte*)dst + 16));
     }
 
-    internal static unsafe void vdv(Eigen.@internal.avp* a, Eigen.rp* xpr)
+    internal static unsafe void InitializeFromXpr(Eigen.@internal.avp* a, Eigen.rp* xpr)
     {
         *(Eigen.rp**)a = xpr;
         *(double*)((byte*)a + 8) = 0.0;
     }
 
-    internal static unsafe long vnm(Eigen.aox* a)
+    internal static unsafe long Rows(Eigen.aox* a)
     {
         // Read as data @0, rows @8.
         return *(long*)((byte*)a + 8);
     }
 
-    internal static unsafe long yob(Eigen.ccs* a)
+    internal static unsafe long Rows(Eigen.ccs* a)
     {
         // Read as data @0, rows @8.
         return *(long*)((byte*)a + 8);
     }
 
-    internal static unsafe void vud(Eigen.@internal.bcf* a)
+    internal static unsafe void Destroy(Eigen.@internal.bcf* a)
     {
         // The product's temporary result read as a MatrixXd @16, its data pointer first.
         free(*(void**)((byte*)a + 16));
     }
 
-    internal static unsafe long vwm(Eigen.aap* m)
+    internal static unsafe long FirstAligned(Eigen.aap* m)
     {
         // aap read as a map of ints: data @0, size @8. Index of the first 16-byte aligned element.
         ulong p = *(ulong*)m;
@@ -105,7 +105,7 @@ internal partial class Module1
         return Math.Min((long)((4 - (p / 4 & 3)) & 3), size);
     }
 
-    internal static unsafe void wba(Eigen.@internal.bfa* a, Eigen.hd* xpr, long i)
+    internal static unsafe void InitializeColumnBlock(Eigen.@internal.bfa* a, Eigen.hd* xpr, long i)
     {
         // Read as col(i) of a 24-byte plain matrix hd, copied @0, followed by
         // startRow @24, startCol @32, blockRows @40, blockCols @48.
@@ -117,17 +117,17 @@ internal partial class Module1
         f[3] = 1;
     }
 
-    internal static unsafe void wrw(Eigen.@internal.biu* a, Eigen.@internal.biu* other)
+    internal static unsafe void AssignFrom(Eigen.@internal.biu* a, Eigen.@internal.biu* other)
     {
         *a = *other;
     }
 
-    internal static unsafe void xsh(Eigen.@internal.bsn* a, Eigen.@internal.bsn* other)
+    internal static unsafe void AssignFrom(Eigen.@internal.bsn* a, Eigen.@internal.bsn* other)
     {
         *a = *other;
     }
 
-    internal static unsafe long xsi(Eigen.bro* a)
+    internal static unsafe long OuterStride(Eigen.bro* a)
     {
         // Read as a map with a dynamic outer stride: data @0, rows @8, cols @16, stride @24.
         return *(long*)((byte*)a + 24);
@@ -165,17 +165,17 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ycf(Eigen.aoi* lhs, Eigen.aog* rhs)
+    internal static unsafe void SolveTriangularInPlace(Eigen.aoi* lhs, Eigen.aog* rhs)
     {
         SolveWithFactor(lhs, *(double**)rhs, OuterStride(rhs), *(long*)((byte*)rhs + 16), true);
     }
 
-    internal static unsafe void ycg(Eigen.any* lhs, Eigen.anw* rhs)
+    internal static unsafe void SolveTriangularInPlace(Eigen.any* lhs, Eigen.anw* rhs)
     {
         SolveWithFactor(lhs, *(double**)rhs, OuterStride(rhs), *(long*)((byte*)rhs + 16), false);
     }
 
-    internal static unsafe void yjo(long* k, long* m, long* n, long num_threads)
+    internal static unsafe void EvaluateProductBlockingSizesHeuristic(long* k, long* m, long* n, long num_threads)
     {
         // The sizes only tile the product, so keeping them unchanged is a valid blocking.
     }

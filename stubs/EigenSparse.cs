@@ -7,7 +7,7 @@ using System;
 // through free.
 internal partial class Module1
 {
-    internal static unsafe void rac(Eigen.ColumnVector* self)
+    internal static unsafe void DestroySparseMatrix(Eigen.ColumnVector* self)
     {
         byte* m = (byte*)self;
         free(*(void**)(m + 24));
@@ -16,7 +16,7 @@ internal partial class Module1
         free(*(void**)(m + 48));
     }
 
-    internal static unsafe long qzu(long matrixAddress)
+    internal static unsafe long NonZeros(long matrixAddress)
     {
         byte* m = (byte*)matrixAddress;
         long count = 0;
@@ -28,12 +28,12 @@ internal partial class Module1
         return count;
     }
 
-    internal static unsafe long vna(long a)
+    internal static unsafe long NonZerosAyj(long a)
     {
-        return qzu(a);
+        return NonZeros(a);
     }
 
-    internal static unsafe void swv(std.GenericRange* begin, std.GenericRange* end, Eigen.GenericMatrix* mat, Eigen.@internal.df dupFunc)
+    internal static unsafe void SetFromTriplets(std.GenericRange* begin, std.GenericRange* end, Eigen.GenericMatrix* mat, Eigen.@internal.df dupFunc)
     {
         // Each iterator holds a Triplet* {int row @0; int col @4; double value @8}. Sorting stably by
         // row, then by column, leaves each column's rows ascending and duplicates adjacent in input
@@ -76,42 +76,42 @@ internal partial class Module1
         SetStorage(m, outer, values, inner, nnz, n);
     }
 
-    internal static unsafe void swz(Eigen.GenericMatrix* self, Eigen.ReflectInfo* other)
+    internal static unsafe void InitAssignment(Eigen.GenericMatrix* self, Eigen.ReflectInfo* other)
     {
         InitAssignment((byte*)self, (byte*)other);
     }
 
-    internal static unsafe void sxb(Eigen.GenericMatrix* self, Eigen.RotateInfo* other)
+    internal static unsafe void InitAssignment(Eigen.GenericMatrix* self, Eigen.RotateInfo* other)
     {
         InitAssignment((byte*)self, (byte*)other);
     }
 
-    internal static unsafe void sxd(Eigen.GenericMatrix* self, Eigen.ScaleInfo* other)
+    internal static unsafe void InitAssignment(Eigen.GenericMatrix* self, Eigen.ScaleInfo* other)
     {
         InitAssignment((byte*)self, (byte*)other);
     }
 
-    internal static unsafe void tsl(Eigen.GenericMatrix* self, Eigen.adk* other)
+    internal static unsafe void InitAssignment(Eigen.GenericMatrix* self, Eigen.adk* other)
     {
         InitAssignment((byte*)self, (byte*)other);
     }
 
-    internal static unsafe void tub(Eigen.GenericMatrix* dst, Eigen.ScaleInfo* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.GenericMatrix* dst, Eigen.ScaleInfo* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void tuc(Eigen.GenericMatrix* dst, Eigen.RotateInfo* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.GenericMatrix* dst, Eigen.RotateInfo* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void tud(Eigen.GenericMatrix* dst, Eigen.ReflectInfo* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.GenericMatrix* dst, Eigen.ReflectInfo* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void txq(Eigen.FixedRecord83* dst, Eigen.GenericMatrix* src, Eigen.@internal.adh* func)
+    internal static unsafe void AssignSparseToDense(Eigen.FixedRecord83* dst, Eigen.GenericMatrix* src, Eigen.@internal.adh* func)
     {
         // dst += src (adh read as add_assign_op); dst is a MatrixXd {double* data @0; long rows @8}
         // and is not resized.
@@ -130,42 +130,42 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void uru(Eigen.GenericMatrix* dst, Eigen.adk* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.GenericMatrix* dst, Eigen.adk* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void urv(Eigen.ColumnVector* dst, Eigen.FixedRecord128* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.ColumnVector* dst, Eigen.FixedRecord128* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void urz(Eigen.ColumnVector* dst, Eigen.ColumnVector* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.ColumnVector* dst, Eigen.ColumnVector* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void whl(Eigen.ColumnVector* dst, Eigen.ayj* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.ColumnVector* dst, Eigen.ayj* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void whm(Eigen.aeo* dst, Eigen.GenericMatrix* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.aeo* dst, Eigen.GenericMatrix* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void whx(Eigen.GenericMatrix* dst, Eigen.GenericMatrix* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.GenericMatrix* dst, Eigen.GenericMatrix* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void wwr(Eigen.ayj* dst, Eigen.GenericMatrix* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.ayj* dst, Eigen.GenericMatrix* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void xwo(Eigen.ayj* dst, Eigen.gy* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.ayj* dst, Eigen.gy* src)
     {
         // src is a SparseVector {flag @0; double* values @8; int* indices @16; long nnz @24;
         // long alloc @32; long size @40}, assigned as a size x 1 matrix through an S72 view.
@@ -184,22 +184,22 @@ internal partial class Module1
         AssignSparse((byte*)dst, view);
     }
 
-    internal static unsafe void yka(Eigen.aeo* dst, Eigen.aeo* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.aeo* dst, Eigen.aeo* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void zag(Eigen.ayj* dst, Eigen.ayj* src)
+    internal static unsafe void AssignSparseToSparse(Eigen.ayj* dst, Eigen.ayj* src)
     {
         AssignSparse((byte*)dst, (byte*)src);
     }
 
-    internal static unsafe void xyt(Eigen.gr* lhs, Eigen.FixedRecord84* rhs, Eigen.FixedRecord84* res, double* alpha)
+    internal static unsafe void SparseTimeDenseProduct(Eigen.gr* lhs, Eigen.FixedRecord84* rhs, Eigen.FixedRecord84* res, double* alpha)
     {
-        zhn((Eigen.GenericMatrix*)lhs, rhs, res, alpha);
+        SparseTimeDenseProduct((Eigen.GenericMatrix*)lhs, rhs, res, alpha);
     }
 
-    internal static unsafe void zhn(Eigen.GenericMatrix* lhs, Eigen.FixedRecord84* rhs, Eigen.FixedRecord84* dst, double* alpha)
+    internal static unsafe void SparseTimeDenseProduct(Eigen.GenericMatrix* lhs, Eigen.FixedRecord84* rhs, Eigen.FixedRecord84* dst, double* alpha)
     {
         // dst += alpha * lhs * rhs; rhs and dst are VectorXd {double* data @0; long size @8}.
         byte* a = (byte*)lhs;
@@ -218,7 +218,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void zxe(Eigen.cmu* lhs, Eigen.clz* rhs, Eigen.clz* res, double* alpha)
+    internal static unsafe void SparseTimeDenseProduct(Eigen.cmu* lhs, Eigen.clz* rhs, Eigen.clz* res, double* alpha)
     {
         // The dense x sparse product R += alpha * B * A, evaluated transposed: rhs and res each hold
         // a MatrixXd* @0 (B and R: {double* data @0; long rows @8}); lhs is read as the S72 A.
@@ -258,7 +258,7 @@ internal partial class Module1
     // Frees the S72 m's arrays and installs the given compressed ones.
     private static unsafe void SetStorage(byte* m, int* outer, double* values, int* inner, long nnz, long allocated)
     {
-        rac((Eigen.ColumnVector*)m);
+        DestroySparseMatrix((Eigen.ColumnVector*)m);
         *(int**)(m + 24) = outer;
         *(int**)(m + 32) = null;
         *(double**)(m + 40) = values;
@@ -273,7 +273,7 @@ internal partial class Module1
     private static unsafe void AssignSparse(byte* dst, byte* src)
     {
         long outerSize = *(long*)(src + 8);
-        long nnz = qzu((long)src);
+        long nnz = NonZeros((long)src);
         int* outer = (int*)malloc((ulong)(outerSize + 1) * 4);
         double* values = nnz > 0 ? (double*)malloc((ulong)nnz * 8) : null;
         int* inner = nnz > 0 ? (int*)malloc((ulong)nnz * 4) : null;

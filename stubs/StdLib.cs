@@ -161,7 +161,7 @@ internal partial class Module1
         byte** v = (byte**)self;
         for (byte* p = v[0]; p != v[1]; p += 72)
         {
-            rac((Eigen.ColumnVector*)p);
+            DestroySparseMatrix((Eigen.ColumnVector*)p);
         }
         VectorTidy(self);
     }

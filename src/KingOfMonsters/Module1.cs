@@ -943,7 +943,7 @@ using System;
         }
         internal static void CopyVector(Eigen.ColumnVector* dst, Eigen.ColumnVector* src)
         {
-            urz(dst, src);
+            AssignSparseToSparse(dst, src);
         }
         internal static long ReadAsLong(long* x)
         {
@@ -957,15 +957,15 @@ using System;
             Resize(self, size);
         }
         /// <summary>
-        /// The last argument is not used; dst, src and func go to txq.
+        /// The last argument is not used; dst, src and func go to AssignSparseToDense.
         /// </summary>
         internal static void AssignWith(Eigen.FixedRecord83* dst, Eigen.GenericMatrix* src, Eigen.@internal.adh* func, void* unused)
         {
-            txq(dst, src, func);
+            AssignSparseToDense(dst, src, func);
         }
         internal static void CopyVector(Eigen.ColumnVector* dst, Eigen.FixedRecord128* src)
         {
-            urv(dst, src);
+            AssignSparseToSparse(dst, src);
         }
         /// <summary>
         /// The go object is treated as a GenericMatrix in place and the flag as its ReflectInfo;
@@ -973,34 +973,34 @@ using System;
         /// </summary>
         internal static Eigen.GenericMatrix* Apply(Eigen.go* self, Eigen.ReflectFlag* other)
         {
-            tud((Eigen.GenericMatrix*)self, (Eigen.ReflectInfo*)other);
+            AssignSparseToSparse((Eigen.GenericMatrix*)self, (Eigen.ReflectInfo*)other);
             return (Eigen.GenericMatrix*)self;
         }
         /// <summary>
-        /// Same in-place pattern as the reflect overload, handing the rotation to tuc.
+        /// Same in-place pattern as the reflect overload, handing the rotation to AssignSparseToSparse.
         /// </summary>
         internal static Eigen.GenericMatrix* Apply(Eigen.go* self, Eigen.RotateFlag* other)
         {
-            tuc((Eigen.GenericMatrix*)self, (Eigen.RotateInfo*)other);
+            AssignSparseToSparse((Eigen.GenericMatrix*)self, (Eigen.RotateInfo*)other);
             return (Eigen.GenericMatrix*)self;
         }
         /// <summary>
-        /// Same in-place pattern, handing the scale to tub.
+        /// Same in-place pattern, handing the scale to AssignSparseToSparse.
         /// </summary>
         internal static Eigen.GenericMatrix* Apply(Eigen.go* self, Eigen.ScaleFlag* other)
         {
-            tub((Eigen.GenericMatrix*)self, (Eigen.ScaleInfo*)other);
+            AssignSparseToSparse((Eigen.GenericMatrix*)self, (Eigen.ScaleInfo*)other);
             return (Eigen.GenericMatrix*)self;
         }
         internal static Eigen.GenericMatrix* Apply(Eigen.GenericMatrix* self, Eigen.adl* other)
         {
-            // A nonzero first byte of other means tsl must run before uru; with a zero byte only
-            // uru runs.
+            // A nonzero first byte of other means InitAssignment must run before AssignSparseToSparse; with a zero byte only
+            // AssignSparseToSparse runs.
             if (*(byte*)other != 0) {
-                tsl(self, (Eigen.adk*)other);
+                InitAssignment(self, (Eigen.adk*)other);
             }
-            // uru runs in every case, after tsl when the flag is set.
-            uru(self, (Eigen.adk*)other);
+            // AssignSparseToSparse runs in every case, after InitAssignment when the flag is set.
+            AssignSparseToSparse(self, (Eigen.adk*)other);
             return self;
         }
         internal static long ReadAsLong(int* x)
@@ -1093,11 +1093,11 @@ using System;
             return _Ptr;
         }
         /// <summary>
-        /// The allocator is not used; rac destroys the element at _Ptr.
+        /// The allocator is not used; DestroySparseMatrix destroys the element at _Ptr.
         /// </summary>
         internal static void DestroyElement(std.AllocatorRef* allocator, Eigen.ColumnVector* _Ptr)
         {
-            rac(_Ptr);
+            DestroySparseMatrix(_Ptr);
         }
         internal static long** Forward(long** _Arg)
         {
@@ -1238,15 +1238,15 @@ using System;
         /// </summary>
         internal static void ApplyWith(Eigen.GenericMatrix* dst, Eigen.ScaleInfo* src, Eigen.@internal.aek* unused)
         {
-            tub(dst, src);
+            AssignSparseToSparse(dst, src);
         }
         internal static void ApplyWith(Eigen.GenericMatrix* dst, Eigen.RotateInfo* src, Eigen.@internal.aek* unused)
         {
-            tuc(dst, src);
+            AssignSparseToSparse(dst, src);
         }
         internal static void ApplyWith(Eigen.GenericMatrix* dst, Eigen.ReflectInfo* src, Eigen.@internal.aek* unused)
         {
-            tud(dst, src);
+            AssignSparseToSparse(dst, src);
         }
         internal static void Destroy(Eigen.@internal.aen* self)
         {
