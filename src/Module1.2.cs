@@ -23,7 +23,7 @@ internal partial class Module1
     }
     internal static unsafe void MoveRangeForward(std.ElementAllocatorBase* self, KingOfMonsters.ElementCursor* _First, KingOfMonsters.ElementCursor* _Last, KingOfMonsters.ElementCursor* _Dest, std.UnusedTag tag)
     {
-        rxo(_First, _Last, _Dest, (std.ElementAllocator*)self);
+        UninitializedMove(_First, _Last, _Dest, (std.ElementAllocator*)self);
     }
     internal static unsafe Eigen.RawStorage* ClearByteAndReturn(Eigen.RawStorage* self)
     {
@@ -379,7 +379,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool EqualsPointer(std.ValueHolder* _Left, sbyte* _Right)
     {
-        return shh(_Left, _Right);
+        return StringEqualsCString(_Left, _Right);
     }
     internal static double PowerOfInt(double _Left, int _Right)
     {
@@ -418,7 +418,7 @@ internal partial class Module1
     }
     internal static unsafe Eigen.ColumnVector** CopyCdRangeForward(std.CdAllocator* self, Eigen.ColumnVector** _First, Eigen.ColumnVector** _Last, Eigen.ColumnVector** _Dest)
     {
-        return syc(_First, _Last, _Dest, (std.CdAllocatorRef*)self);
+        return UninitializedCopy(_First, _Last, _Dest, (std.CdAllocatorRef*)self);
     }
     internal static unsafe sbyte** MaxSbytePointer(sbyte** _Left, sbyte** _Right)
     {
@@ -699,12 +699,12 @@ internal partial class Module1
     }
     internal static unsafe void FreeUsBlock(std.UsHolder* self)
     {
-        // The first eight bytes of the holder are read as the value passed to rdg, and a zero
+        // The first eight bytes of the holder are read as the value passed to TidyFw, and a zero
         // value skips the call entirely.
         var size = (ulong)(*((long**)self));
         if (size != default)
         {
-            rdg(size);
+            TidyFw(size);
         }
     }
     internal static unsafe void NoOpUt(Eigen.@internal.ut* self)
@@ -753,11 +753,11 @@ internal partial class Module1
     }
     internal static unsafe void MoveCdRangeVoid(std.CdAllocator* self, Eigen.ColumnVector** _First, Eigen.ColumnVector** _Last, Eigen.ColumnVector** _Dest)
     {
-        szp(_First, _Last, _Dest, (std.CdAllocatorRef*)self);
+        UninitializedMove(_First, _Last, _Dest, (std.CdAllocatorRef*)self);
     }
     internal static unsafe Eigen.ColumnVector** MoveCdRangeForward(std.CdAllocator* self, Eigen.ColumnVector** _First, Eigen.ColumnVector** _Last, Eigen.ColumnVector** _Dest)
     {
-        return szp(_First, _Last, _Dest, (std.CdAllocatorRef*)self);
+        return UninitializedMove(_First, _Last, _Dest, (std.CdAllocatorRef*)self);
     }
     internal static unsafe ulong GetMaxCdCount(std.CdAllocator* self)
     {
@@ -770,17 +770,17 @@ internal partial class Module1
     }
     internal static unsafe void ReserveCapacity(std.CdContainer* self, ulong _Newcapacity)
     {
-        // Capacities above this bound call ThrowVectorTooLong before skx. skx is still reached afterwards if ThrowVectorTooLong
+        // Capacities above this bound call ThrowVectorTooLong before ReallocateExactly. ReallocateExactly is still reached afterwards if ThrowVectorTooLong
         // returns.
         if (_Newcapacity > 256204778801521550ul)
         {
             ThrowVectorTooLong();
         }
-        skx(self, _Newcapacity);
+        ReallocateExactly(self, _Newcapacity);
     }
     internal static unsafe Eigen.ColumnVector* UninitializedFillCd(std.CdContainer* self, Eigen.ColumnVector* _Dest, ulong _Count, std._Value_init_tag tag)
     {
-        return szq(_Dest, _Count, (std.AllocatorRef*)self);
+        return UninitializedValueConstructN(_Dest, _Count, (std.AllocatorRef*)self);
     }
     internal static unsafe long GetOneSy(Eigen.sy* self)
     {
@@ -845,11 +845,11 @@ internal partial class Module1
     }
     internal static unsafe KingOfMonsters.ElementCursor* MoveGdRangeForward(std.ElementAllocatorBase* self, KingOfMonsters.ElementCursor* _First, KingOfMonsters.ElementCursor* _Last, KingOfMonsters.ElementCursor* _Dest)
     {
-        return rxo(_First, _Last, _Dest, (std.ElementAllocator*)self);
+        return UninitializedMove(_First, _Last, _Dest, (std.ElementAllocator*)self);
     }
     internal static unsafe KingOfMonsters.ElementCursor* UninitializedFillGd(std.ElementAllocatorBase* self, KingOfMonsters.ElementCursor* _Dest, ulong _Count, std._Value_init_tag tag)
     {
-        return szr(_Dest, _Count, (std.ElementAllocator*)self);
+        return UninitializedValueConstructN(_Dest, _Count, (std.ElementAllocator*)self);
     }
     internal static unsafe std.ElementAllocator* ReturnKePointer(std.ElementAllocator* self)
     {
@@ -928,15 +928,15 @@ internal partial class Module1
     }
     internal static unsafe void MoveGgRangeForward(std.GgContainer* self, Eigen.gg* _First, Eigen.gg* _Last, Eigen.gg* _Dest)
     {
-        szs(_First, _Last, _Dest, (std.GgAllocator*)self);
+        UninitializedMove(_First, _Last, _Dest, (std.GgAllocator*)self);
     }
     internal static unsafe Eigen.gg* MoveGgRangeReturn(std.GgContainer* self, Eigen.gg* _First, Eigen.gg* _Last, Eigen.gg* _Dest)
     {
-        return szs(_First, _Last, _Dest, (std.GgAllocator*)self);
+        return UninitializedMove(_First, _Last, _Dest, (std.GgAllocator*)self);
     }
     internal static unsafe Eigen.gg* UninitializedFillGg(std.GgContainer* self, Eigen.gg* _Dest, ulong _Count, std._Value_init_tag tag)
     {
-        return szu(_Dest, _Count, (std.GgAllocator*)self);
+        return UninitializedValueConstructN(_Dest, _Count, (std.GgAllocator*)self);
     }
     internal static unsafe ulong GetMaxGgCount(std.GgContainer* self)
     {
@@ -1062,7 +1062,7 @@ internal partial class Module1
     }
     internal static unsafe std.GgContainer* UninitializedFillGh(std.gw* self, std.GgContainer* _Dest, ulong _Count, std._Value_init_tag tag)
     {
-        return taa(_Dest, _Count, (std.aao*)self);
+        return UninitializedValueConstructN(_Dest, _Count, (std.aao*)self);
     }
     /// <summary>
     /// This truncates in the same way as LongPointerToInt, with no overflow check.
@@ -1078,11 +1078,11 @@ internal partial class Module1
     }
     internal static unsafe void MoveIntRangeForward(std.IntContainer* self, int* _First, int* _Last, int* _Dest)
     {
-        tac(_First, _Last, _Dest, (std.IntAllocator*)self);
+        UninitializedMove(_First, _Last, _Dest, (std.IntAllocator*)self);
     }
     internal static unsafe int* MoveIntRangeReturn(std.IntContainer* self, int* _First, int* _Last, int* _Dest)
     {
-        return tac(_First, _Last, _Dest, (std.IntAllocator*)self);
+        return UninitializedMove(_First, _Last, _Dest, (std.IntAllocator*)self);
     }
     internal static unsafe ulong GetMaxIntCount(std.IntContainer* self)
     {

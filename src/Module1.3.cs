@@ -332,8 +332,8 @@ partial class Module1
     }
     internal static unsafe void ReleasePointer( std.aao* allocator, std.GgContainer* _Ptr, std.GgContainer* a )
     {
-        // The allocator argument is not used; only _Ptr and a reach qzg.
-        qzg(_Ptr, a);
+        // The allocator argument is not used; only _Ptr and a reach CopyConstructGgContainer.
+        CopyConstructGgContainer(_Ptr, a);
     }
     internal static unsafe void NoOpCcSo( Eigen.FixedRecord83* dst, Eigen.so* src, Eigen.@internal.adh* func )
     { 

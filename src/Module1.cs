@@ -141,7 +141,7 @@ Module1.free(ptr);
 /// Picks a fill routine by max_std_funcs: 4 or more uses QueryCacheSizesIntelDirect, 2 or 3 uses QueryCacheSizesIntelCodes, and anything below
 /// 2, including negative values, zeroes all three outputs.
 /// </summary>
-internal static unsafe void SetThreeCounts(int* l1, int* l2, int* l3, int max_std_funcs)
+internal static unsafe void QueryCacheSizesIntel(int* l1, int* l2, int* l3, int max_std_funcs)
 {
 if (max_std_funcs >= 4)
 {
@@ -162,7 +162,7 @@ Module1.QueryCacheSizesIntelCodes(l1, l2, l3);
 }
 }
 
-internal static double SmallEpsilon()
+internal static double DummyPrecision()
 {
 // This fixed tolerance is independent of the magnitude of the values; it is not scaled like
 // DoubleEpsilon.
@@ -442,7 +442,7 @@ return self;
 
 internal static unsafe void* DisposeCeContainer(std.ElementAllocatorBase* self, uint flags)
 {
-Module1.rdo(self);
+Module1.TidyCe(self);
 if ((flags & 1) != 0)
 {
 Module1.delete((void*)self, 24UL);
@@ -540,14 +540,14 @@ Module1.delete((void*)self, 376UL);
 return (void*)self;
 }
 
-internal static unsafe void AssignFvValue(std.CdAllocator* self, Eigen.ColumnVector** _Val)
+internal static unsafe void PushBackFv(std.CdAllocator* self, Eigen.ColumnVector** _Val)
 {
-Module1.qxd(self, _Val);
+Module1.EmplaceBackFv(self, _Val);
 }
 
 internal static unsafe void ResetFv(std.CdAllocator* self)
 {
-Module1.rdc(self);
+Module1.TidyFv(self);
 }
 
 internal static unsafe Eigen.ColumnVector* GetFwElementAt(std.CdContainer* self, ulong _Pos)
@@ -559,7 +559,7 @@ return (Eigen.ColumnVector*)(*(long*)self + (long)(_Pos * 72UL));
 
 internal static unsafe void ResetFw(std.CdContainer* self)
 {
-Module1.rdg(self);
+Module1.TidyFw(self);
 }
 
 internal static unsafe std.AllocatorRef* GetFxSelf(std.AllocatorRef* self)
@@ -592,14 +592,14 @@ internal static unsafe KingOfMonsters.ElementCursor* GetCeData(std.ElementAlloca
 return (KingOfMonsters.ElementCursor*)*(long*)self;
 }
 
-internal static unsafe void AssignCeValue(std.ElementAllocatorBase* self, KingOfMonsters.ElementCursor* _Val)
+internal static unsafe void PushBackCe(std.ElementAllocatorBase* self, KingOfMonsters.ElementCursor* _Val)
 {
-Module1.qyk(self, _Val);
+Module1.EmplaceBackCe(self, _Val);
 }
 
 internal static unsafe void ResetCe(std.ElementAllocatorBase* self)
 {
-Module1.rdo(self);
+Module1.TidyCe(self);
 }
 
 internal static unsafe Eigen.gg* GetGhElementAt(std.GgContainer* self, ulong _Pos)
@@ -607,20 +607,20 @@ internal static unsafe Eigen.gg* GetGhElementAt(std.GgContainer* self, ulong _Po
 return (Eigen.gg*)(*(long*)self + (long)(_Pos * 16UL));
 }
 
-internal static unsafe std.GenericRange* CopyGhIterator(std.GgContainer* self, std.GenericRange* _Result)
+internal static unsafe std.GenericRange* GetGhBegin(std.GgContainer* self, std.GenericRange* _Result)
 {
 *(long*)_Result = *(long*)self;
 return _Result;
 }
 
-internal static unsafe void AssignGhValue(std.GgContainer* self, Eigen.gg* _Val)
+internal static unsafe void PushBackGh(std.GgContainer* self, Eigen.gg* _Val)
 {
-Module1.qzd(self, _Val);
+Module1.EmplaceBackGh(self, _Val);
 }
 
 internal static unsafe void ResetGh(std.GgContainer* self)
 {
-Module1.red(self);
+Module1.TidyGh(self);
 }
 
 internal static unsafe void InitGkMatrix(Eigen.gk* self, Eigen.ColumnVector* matrix)
@@ -723,9 +723,9 @@ internal static unsafe int* GetHyElementAt(std.IntContainer* self, ulong _Pos)
 return (int*)(*(long*)self + (long)(_Pos * 4UL));
 }
 
-internal static unsafe void AssignHyValue(std.IntContainer* self, int* _Val)
+internal static unsafe void PushBackHy(std.IntContainer* self, int* _Val)
 {
-Module1.rbu(self, _Val);
+Module1.EmplaceBackHy(self, _Val);
 }
 
 internal static unsafe void AppendHyValue(std.IntContainer* self, int* _Val)
@@ -735,7 +735,7 @@ Module1.rbw(self, _Val);
 
 internal static unsafe void ResetHy(std.IntContainer* self)
 {
-Module1.rha(self);
+Module1.TidyHy(self);
 }
 
 internal static unsafe Eigen.@internal.cb* SelectCb(Eigen.@internal.cb* a, Eigen.@internal.cb* b)
@@ -786,14 +786,14 @@ return _Val;
 }
 
 /// <summary>
-/// A zero stored pointer means nothing is held, so rdc is skipped.
+/// A zero stored pointer means nothing is held, so TidyFv is skipped.
 /// </summary>
 internal static unsafe void FreeKbStorage(std.kb* self)
 {
 ulong _Ptr = *(ulong*)self;
 if (_Ptr != 0UL)
 {
-Module1.rdc(_Ptr);
+Module1.TidyFv(_Ptr);
 }
 }
 
@@ -1074,16 +1074,16 @@ internal static unsafe ulong* MaxUlongPointer(ulong* _Left, ulong* _Right)
 return *_Left >= *_Right ? _Left : _Right;
 }
 
-internal static int MinusOne()
+internal static int Eof()
 {
 return -1;
 }
 
-internal static unsafe int NormalizeMetaValue(int* _Meta)
+internal static unsafe int NotEof(int* _Meta)
 {
 int _Ch = *_Meta;
 // A value of -1 is mapped to 0, and every other value, including 0, passes through unchanged.
-return _Ch == MinusOne() ? 0 : _Ch;
+return _Ch == Eof() ? 0 : _Ch;
 }
 
 internal static unsafe bool AreIntsEqual(int* _Left, int* _Right)
@@ -1334,7 +1334,7 @@ return (std.ElementAllocator*)self;
 
 internal static unsafe void MoveCeRange(std.ElementAllocatorBase* self, KingOfMonsters.ElementCursor* _First, KingOfMonsters.ElementCursor* _Last, KingOfMonsters.ElementCursor* _Dest)
 {
-Module1.rxo(_First, _Last, _Dest, (std.ElementAllocator*)self);
+Module1.UninitializedMove(_First, _Last, _Dest, (std.ElementAllocator*)self);
 }
 
 internal static unsafe ulong GetKeMaxSize(std.ElementAllocator* allocator)

@@ -121,42 +121,42 @@ internal partial class Module1
         return (byte*)_Dest + _Count * elem;
     }
 
-    internal static unsafe void qxd(std.CdAllocator* self, Eigen.ColumnVector** _Val)
+    internal static unsafe void EmplaceBackFv(std.CdAllocator* self, Eigen.ColumnVector** _Val)
     {
         VectorPushBack(self, _Val, 8, GetMaxCdCount(self), static (v, n) => AllocateCdPointerBlock((std.CdAllocatorRef*)v, n));
     }
 
-    internal static unsafe void qyk(std.ElementAllocatorBase* self, KingOfMonsters.ElementCursor* _Val)
+    internal static unsafe void EmplaceBackCe(std.ElementAllocatorBase* self, KingOfMonsters.ElementCursor* _Val)
     {
         VectorPushBack(self, _Val, 16, GetCeMaxSize(self), static (v, n) => AllocateGdBlock((std.ElementAllocator*)v, n));
     }
 
-    internal static unsafe void qzd(std.GgContainer* self, Eigen.gg* _Val)
+    internal static unsafe void EmplaceBackGh(std.GgContainer* self, Eigen.gg* _Val)
     {
         VectorPushBack(self, _Val, 16, GetMaxGgCount(self), static (v, n) => AllocateGgArray((std.GgAllocator*)v, n));
     }
 
-    internal static unsafe void rbu(std.IntContainer* self, int* _Val)
+    internal static unsafe void EmplaceBackHy(std.IntContainer* self, int* _Val)
     {
         VectorPushBack(self, _Val, 4, GetMaxIntCount(self), static (v, n) => AllocateIntArray((std.IntAllocator*)v, n));
     }
 
     internal static unsafe void rbw(std.IntContainer* self, int* _Val)
     {
-        rbu(self, _Val);
+        EmplaceBackHy(self, _Val);
     }
 
-    internal static unsafe void rdc(std.CdAllocator* self)
+    internal static unsafe void TidyFv(std.CdAllocator* self)
     {
         VectorTidy(self);
     }
 
-    internal static unsafe void rdc(ulong self)
+    internal static unsafe void TidyFv(ulong self)
     {
-        rdc((std.CdAllocator*)self);
+        TidyFv((std.CdAllocator*)self);
     }
 
-    internal static unsafe void rdg(std.CdContainer* self)
+    internal static unsafe void TidyFw(std.CdContainer* self)
     {
         byte** v = (byte**)self;
         for (byte* p = v[0]; p != v[1]; p += 72)
@@ -166,74 +166,74 @@ internal partial class Module1
         VectorTidy(self);
     }
 
-    internal static unsafe void rdg(ulong self)
+    internal static unsafe void TidyFw(ulong self)
     {
-        rdg((std.CdContainer*)self);
+        TidyFw((std.CdContainer*)self);
     }
 
-    internal static unsafe void rdo(std.ElementAllocatorBase* self)
-    {
-        VectorTidy(self);
-    }
-
-    internal static unsafe void red(std.GgContainer* self)
+    internal static unsafe void TidyCe(std.ElementAllocatorBase* self)
     {
         VectorTidy(self);
     }
 
-    internal static unsafe void rha(std.IntContainer* self)
+    internal static unsafe void TidyGh(std.GgContainer* self)
     {
         VectorTidy(self);
     }
 
-    internal static unsafe KingOfMonsters.ElementCursor* rxo(KingOfMonsters.ElementCursor* _First, KingOfMonsters.ElementCursor* _Last, KingOfMonsters.ElementCursor* _Dest, std.ElementAllocator* _Al)
+    internal static unsafe void TidyHy(std.IntContainer* self)
+    {
+        VectorTidy(self);
+    }
+
+    internal static unsafe KingOfMonsters.ElementCursor* UninitializedMove(KingOfMonsters.ElementCursor* _First, KingOfMonsters.ElementCursor* _Last, KingOfMonsters.ElementCursor* _Dest, std.ElementAllocator* _Al)
     {
         return (KingOfMonsters.ElementCursor*)UninitializedMove(_First, _Last, _Dest);
     }
 
-    internal static unsafe Eigen.ColumnVector** syc(Eigen.ColumnVector** _First, Eigen.ColumnVector** _Last, Eigen.ColumnVector** _Dest, std.CdAllocatorRef* _Al)
+    internal static unsafe Eigen.ColumnVector** UninitializedCopy(Eigen.ColumnVector** _First, Eigen.ColumnVector** _Last, Eigen.ColumnVector** _Dest, std.CdAllocatorRef* _Al)
     {
         return (Eigen.ColumnVector**)UninitializedMove(_First, _Last, _Dest);
     }
 
-    internal static unsafe Eigen.ColumnVector** szp(Eigen.ColumnVector** _First, Eigen.ColumnVector** _Last, Eigen.ColumnVector** _Dest, std.CdAllocatorRef* _Al)
+    internal static unsafe Eigen.ColumnVector** UninitializedMove(Eigen.ColumnVector** _First, Eigen.ColumnVector** _Last, Eigen.ColumnVector** _Dest, std.CdAllocatorRef* _Al)
     {
         return (Eigen.ColumnVector**)UninitializedMove(_First, _Last, _Dest);
     }
 
-    internal static unsafe Eigen.gg* szs(Eigen.gg* _First, Eigen.gg* _Last, Eigen.gg* _Dest, std.GgAllocator* _Al)
+    internal static unsafe Eigen.gg* UninitializedMove(Eigen.gg* _First, Eigen.gg* _Last, Eigen.gg* _Dest, std.GgAllocator* _Al)
     {
         return (Eigen.gg*)UninitializedMove(_First, _Last, _Dest);
     }
 
-    internal static unsafe int* tac(int* _First, int* _Last, int* _Dest, std.IntAllocator* _Al)
+    internal static unsafe int* UninitializedMove(int* _First, int* _Last, int* _Dest, std.IntAllocator* _Al)
     {
         return (int*)UninitializedMove(_First, _Last, _Dest);
     }
 
-    internal static unsafe Eigen.ColumnVector* szq(Eigen.ColumnVector* _Dest, ulong _Count, std.AllocatorRef* _Al)
+    internal static unsafe Eigen.ColumnVector* UninitializedValueConstructN(Eigen.ColumnVector* _Dest, ulong _Count, std.AllocatorRef* _Al)
     {
         return (Eigen.ColumnVector*)ValueInitialize(_Dest, _Count, 72);
     }
 
-    internal static unsafe KingOfMonsters.ElementCursor* szr(KingOfMonsters.ElementCursor* _Dest, ulong _Count, std.ElementAllocator* _Al)
+    internal static unsafe KingOfMonsters.ElementCursor* UninitializedValueConstructN(KingOfMonsters.ElementCursor* _Dest, ulong _Count, std.ElementAllocator* _Al)
     {
         return (KingOfMonsters.ElementCursor*)ValueInitialize(_Dest, _Count, 16);
     }
 
-    internal static unsafe Eigen.gg* szu(Eigen.gg* _Dest, ulong _Count, std.GgAllocator* _Al)
+    internal static unsafe Eigen.gg* UninitializedValueConstructN(Eigen.gg* _Dest, ulong _Count, std.GgAllocator* _Al)
     {
         return (Eigen.gg*)ValueInitialize(_Dest, _Count, 16);
     }
 
     // Each element becomes an empty vector<gg>: three null pointers.
-    internal static unsafe std.GgContainer* taa(std.GgContainer* _Dest, ulong _Count, std.aao* _Al)
+    internal static unsafe std.GgContainer* UninitializedValueConstructN(std.GgContainer* _Dest, ulong _Count, std.aao* _Al)
     {
         return (std.GgContainer*)ValueInitialize(_Dest, _Count, 24);
     }
 
     // reserve: the caller has only checked max_size, so a smaller or equal capacity is ignored here.
-    internal static unsafe void skx(std.CdContainer* self, ulong _Newcapacity)
+    internal static unsafe void ReallocateExactly(std.CdContainer* self, ulong _Newcapacity)
     {
         byte** v = (byte**)self;
         ulong cap = (ulong)(v[2] - v[0]) / 72;
@@ -250,7 +250,7 @@ internal partial class Module1
     }
 
     // Copy-constructs a vector<gg> at _Ptr; the new block holds exactly right's elements.
-    internal static unsafe void qzg(std.GgContainer* _Ptr, std.GgContainer* right)
+    internal static unsafe void CopyConstructGgContainer(std.GgContainer* _Ptr, std.GgContainer* right)
     {
         byte** src = (byte**)right;
         byte** dst = (byte**)_Ptr;
@@ -263,7 +263,7 @@ internal partial class Module1
 
     // std::string == const char*: the 32-byte string keeps its text inline while cap @24 is below 16,
     // else behind the pointer @0; size @16.
-    internal static unsafe bool shh(std.ValueHolder* _Left, sbyte* _Right)
+    internal static unsafe bool StringEqualsCString(std.ValueHolder* _Left, sbyte* _Right)
     {
         ulong size = *(ulong*)((byte*)_Left + 16);
         sbyte* data = *(ulong*)((byte*)_Left + 24) >= 16 ? *(sbyte**)_Left : (sbyte*)_Left;

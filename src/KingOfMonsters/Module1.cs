@@ -254,11 +254,11 @@ using System;
             return 1L;
         }
         /// <summary>
-        /// tag only picks this overload; the element move is done by szp using the allocator.
+        /// tag only picks this overload; the element move is done by UninitializedMove using the allocator.
         /// </summary>
         internal static void MoveRange(std.CdAllocator* self, Eigen.ColumnVector** _First, Eigen.ColumnVector** _Last, Eigen.ColumnVector** _Dest, std.UnusedTag tag)
         {
-            szp(_First, _Last, _Dest, (std.CdAllocatorRef*)self);
+            UninitializedMove(_First, _Last, _Dest, (std.CdAllocatorRef*)self);
         }
         internal static ulong MaxSize(std.CdAllocatorRef* allocator)
         {
@@ -402,11 +402,11 @@ using System;
             return (std.GgAllocator*)self;
         }
         /// <summary>
-        /// tag only picks this overload; szs does the move.
+        /// tag only picks this overload; UninitializedMove does the move.
         /// </summary>
         internal static void MoveRange(std.GgContainer* self, Eigen.gg* _First, Eigen.gg* _Last, Eigen.gg* _Dest, std.UnusedTag tag)
         {
-            szs(_First, _Last, _Dest, (std.GgAllocator*)self);
+            UninitializedMove(_First, _Last, _Dest, (std.GgAllocator*)self);
         }
         internal static ulong MaxSize(std.GgAllocator* allocator)
         {
@@ -525,11 +525,11 @@ using System;
             return (std.IntAllocator*)self;
         }
         /// <summary>
-        /// tag only picks this overload; tac does the move.
+        /// tag only picks this overload; UninitializedMove does the move.
         /// </summary>
         internal static void MoveRange(std.IntContainer* self, int* _First, int* _Last, int* _Dest, std.UnusedTag tag)
         {
-            tac(_First, _Last, _Dest, (std.IntAllocator*)self);
+            UninitializedMove(_First, _Last, _Dest, (std.IntAllocator*)self);
         }
         internal static ulong MaxSize(std.IntAllocator* allocator)
         {
