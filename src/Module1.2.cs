@@ -254,7 +254,7 @@ internal partial class Module1
     {
         return 1;
     }
-    internal static unsafe long* MaxLongPointer(long* _Left, long* _Right)
+    internal static unsafe long* MinLongPointer(long* _Left, long* _Right)
     {
         long* _Result = default;
         // When the right value is greater than or equal to the left, the left pointer is returned,
@@ -292,7 +292,7 @@ internal partial class Module1
     internal static unsafe void NoOpIntPointer(int* unused)
     {
     }
-    internal static unsafe long* MaxLongPointerAlt(long* _Left, long* _Right)
+    internal static unsafe long* MaxLongPointer(long* _Left, long* _Right)
     {
         long* _Result = default;
         // This returns the pointer to the larger value, and ties go to the left pointer.
@@ -377,7 +377,7 @@ internal partial class Module1
         return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool EqualsPointer(std.ValueHolder* _Left, sbyte* _Right)
+    internal static unsafe bool EqualsCString(std.ValueHolder* _Left, sbyte* _Right)
     {
         return StringEqualsCString(_Left, _Right);
     }
@@ -504,7 +504,7 @@ internal partial class Module1
     {
         *_Ptr = *_Val;
     }
-    internal static unsafe ulong* MaxULongPointer(ulong* _Left, ulong* _Right)
+    internal static unsafe ulong* MinULongPointer(ulong* _Left, ulong* _Right)
     {
         ulong* _Result = default;
         // The stored eight-byte values are compared as unsigned. The left pointer is returned when
@@ -580,7 +580,7 @@ internal partial class Module1
     {
         return _Count;
     }
-    internal static unsafe void* AllocateBytes2(ulong _Bytes)
+    internal static unsafe void* AllocateBytesWithLargeBlockPath(ulong _Bytes)
     {
         // Requests of 4096 bytes or more go to AllocateLargeBlock, a zero-byte request returns null without
         // allocating anything, and every other size goes to @new. Callers must accept null as the

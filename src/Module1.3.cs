@@ -72,7 +72,7 @@ partial class Module1
     {
         return a;
     }
-    internal static unsafe long LoadLongFromPointer( Eigen.@internal.uf* a )
+    internal static unsafe long GetNonZeroCountUf( Eigen.@internal.uf* a )
     {
         // Reads the first 8 bytes of the uf record as a long and passes it to NonZeros. The record must
         // be at least 8 bytes long.
@@ -311,12 +311,12 @@ partial class Module1
     {
         return _It;
     }
-    internal static unsafe long GetSizeAci( Eigen.aci* m )
+    internal static unsafe long GetFirstAlignedIndexAci( Eigen.aci* m )
     {
-        // The size comes from FirstAligned after aci is viewed as aap.
+        // The first aligned index comes from FirstAligned after aci is viewed as aap.
         return FirstAligned((Eigen.aap*)( m ));
     }
-    internal static unsafe int ExecuteFaCall( Eigen.@internal.alh* b, Eigen.@internal.NativeBlock43* a )
+    internal static unsafe int SumIntPacketLanes( Eigen.@internal.alh* b, Eigen.@internal.NativeBlock43* a )
     {
         return Predux(a);
     }
@@ -330,7 +330,7 @@ partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void ReleasePointer( std.aao* allocator, std.GgContainer* _Ptr, std.GgContainer* a )
+    internal static unsafe void CopyConstructGgContainer( std.aao* allocator, std.GgContainer* _Ptr, std.GgContainer* a )
     {
         // The allocator argument is not used; only _Ptr and a reach CopyConstructGgContainer.
         CopyConstructGgContainer(_Ptr, a);
@@ -644,7 +644,7 @@ partial class Module1
     {
         return 0L;
     }
-    internal static unsafe long GetSizeAciView( Eigen.aci* m )
+    internal static unsafe long GetFirstAlignedIndexAciView( Eigen.aci* m )
     {
         return FirstAligned((Eigen.aap*)( m ));
     }
@@ -782,14 +782,14 @@ partial class Module1
     internal static unsafe void NoOpBbz( Eigen.@internal.bbz* a )
     { 
     }
-    internal static unsafe void ResetBcaState( Eigen.@internal.bca* a )
+    internal static unsafe void FreeBcaProductResult( Eigen.@internal.bca* a )
     { 
-        // Reinterprets bca as bcf so it can be reset through Destroy.
+        // Reinterprets bca as bcf so it can be freed through Destroy.
         Destroy((Eigen.@internal.bcf*)( a ));
     }
-    internal static unsafe void ResetBcdState( Eigen.@internal.bcd* a )
+    internal static unsafe void FreeBcdProductResult( Eigen.@internal.bcd* a )
     { 
-        // ResetBcaState uses the same bcf reset path, here applied to bcd.
+        // FreeBcaProductResult uses the same bcf path, here applied to bcd.
         Destroy((Eigen.@internal.bcf*)( a ));
     }
     internal static unsafe void NoOpBcr( Eigen.@internal.bcr* a )
