@@ -108,7 +108,7 @@ internal static unsafe double* DereferenceDoublePtr(double** _Val)
 /// <summary>
 /// Copies the pointer as a raw 64-bit value, which relies on 8-byte pointers in the process.
 /// </summary>
-internal static unsafe void AdvanceDoubleIterator(
+internal static unsafe void SeekDoubleIterator(
 double** _It,
 double** _UIt)
     {
@@ -213,7 +213,7 @@ Eigen.@internal.aek* func)
         AssignSparseToSparse(dst, src);
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe Boolean AreMatricesEqual(
+internal static unsafe Boolean IsSameDense(
 Eigen.GenericView* mat1,
 Eigen.GenericView* mat2,
 void* p2
@@ -249,7 +249,7 @@ Int64 _Off)
         return *_It;
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe Boolean AreSparseEqual(
+internal static unsafe Boolean IsSameDense(
 Eigen.anw* mat1,
 Eigen.anw* mat2,
 void* p2
@@ -269,7 +269,7 @@ Eigen.arn* other)
         AssignSparseFromMatrix(((Eigen.any*)(a)), ((Eigen.anw*)(other)));
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe Boolean AreOtherSparseEqual(
+internal static unsafe Boolean IsSameDense(
 Eigen.aog* mat1,
 Eigen.aog* mat2,
 void* p2
@@ -521,11 +521,11 @@ internal static unsafe void Release(Eigen.@internal.bqz* a)
 /// <summary>
 /// The first field of the record holds the data pointer.
 /// </summary>
-internal static unsafe double* afdm(Eigen.FixedRecord70* a)
+internal static unsafe double* GetDataPointer(Eigen.FixedRecord70* a)
     {
         return *((double**)(a));
     }
-internal static unsafe double* afdo(Eigen.FixedRecord66* a)
+internal static unsafe double* GetDataPointer(Eigen.FixedRecord66* a)
     {
         return *((double**)(a));
     }
@@ -563,7 +563,7 @@ internal static unsafe Eigen.afa* AsBase(Eigen.ahb* a)
     {
         return ((Eigen.afa*)(a));
     }
-internal static unsafe bool* afcx(Eigen.FixedRecord98* a)
+internal static unsafe bool* GetDataPointer(Eigen.FixedRecord98* a)
     {
         return *((bool**)(a));
     }
@@ -1004,7 +1004,7 @@ Double* alpha)
 /// <summary>
 /// Raw 64-bit pointer copy, as in the double iterator overloads.
 /// </summary>
-internal static unsafe void AdvanceIntIterator(int** _It, int** _UIt)
+internal static unsafe void SeekIntIterator(int** _It, int** _UIt)
     {
         *((Int64**)(_It)) = *((Int64**)(_UIt));
     }
@@ -1054,7 +1054,7 @@ Eigen.aju* src,
 Eigen.@internal.aek* p2)
     {
     }
-internal static unsafe void Prepare(
+internal static unsafe void AssignCoeffByOuterInner(
 Eigen.@internal.Blob32Item56* a,
 Int64 outer,
 Int64 inner)
@@ -1064,15 +1064,15 @@ Int64 inner)
         AssignCoeff(a, inner, outer);
     }
 /// <summary>
-/// This layout needs no preparation, so the call does nothing.
+/// No coefficient is assigned for this kernel type, so the call does nothing.
 /// </summary>
-internal static unsafe void Prepare(
+internal static unsafe void AssignCoeffByOuterInner(
 Eigen.@internal.Blob32Item102* a,
 Int64 outer,
 Int64 inner)
     {
     }
-internal static unsafe void Prepare(
+internal static unsafe void AssignCoeffByOuterInner(
 Eigen.@internal.Blob32Item83* a,
 Int64 outer,
 Int64 inner)
@@ -1091,7 +1091,7 @@ UInt64 size)
 /// <summary>
 /// k, m and n are passed by pointer, so EvaluateProductBlockingSizesHeuristic may change them in place.
 /// </summary>
-internal static unsafe void ComputeThreadCount(
+internal static unsafe void ComputeProductBlockingSizes(
 Int64* k,
 Int64* m,
 Int64* n,
@@ -1320,7 +1320,7 @@ internal static unsafe Eigen.GenericView* AsBase(Eigen.ws* a)
     {
         return ((Eigen.GenericView*)(a));
     }
-internal static unsafe double* afdk(Eigen.@internal.kv* a)
+internal static unsafe double* GetDataPointer(Eigen.@internal.kv* a)
     {
         return *((double**)(a));
     }
@@ -1331,7 +1331,7 @@ internal static unsafe Eigen.SparseSource* AsPointer(Eigen.SparseSource* a)
 /// <summary>
 /// The first field is read as a pointer to 64-bit values.
 /// </summary>
-internal static unsafe long* afcc(Eigen.FixedRecord97* a)
+internal static unsafe long* GetDataPointer(Eigen.FixedRecord97* a)
     {
         return *((long**)(a));
     }
@@ -1461,7 +1461,7 @@ Int64 index)
         // ints. Example: index 5 gives byte offset 20.
         return (int*) ((Byte*)*(Int64**)a + index * sizeof(Int32));
     }
-internal static unsafe long* afcd(Eigen.HandleWindow* a)
+internal static unsafe long* GetDataPointer(Eigen.HandleWindow* a)
     {
         return *((long**)(a));
     }

@@ -152,7 +152,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void ConfigureSparseLayout(Eigen.@internal.Blob32Item57* layout, long outer, long inner)
+    internal unsafe static void AssignCoeffByOuterInner(Eigen.@internal.Blob32Item57* layout, long outer, long inner)
     {
         // The arguments are passed as inner, then outer, the reverse of this method's own
         // parameter order.
