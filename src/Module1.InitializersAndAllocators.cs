@@ -994,8 +994,8 @@ using System;
         }
         internal static Eigen.GenericMatrix* Apply(Eigen.GenericMatrix* self, Eigen.adl* other)
         {
-            // A nonzero first byte of other means InitAssignment must run before AssignSparseToSparse; with a zero byte only
-            // AssignSparseToSparse runs.
+            // A nonzero first byte of other means InitAssignment must run before AssignSparseToSparse; with a
+            // zero byte only AssignSparseToSparse runs.
             if (*(byte*)other != 0) {
                 InitAssignment(self, (Eigen.adk*)other);
             }

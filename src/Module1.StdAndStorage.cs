@@ -138,8 +138,8 @@ Module1.free(ptr);
 }
 
 /// <summary>
-/// Picks a fill routine by max_std_funcs: 4 or more uses QueryCacheSizesIntelDirect, 2 or 3 uses QueryCacheSizesIntelCodes, and anything below
-/// 2, including negative values, zeroes all three outputs.
+/// Picks a fill routine by max_std_funcs: 4 or more uses QueryCacheSizesIntelDirect, 2 or 3 uses
+/// QueryCacheSizesIntelCodes, and anything below 2, including negative values, zeroes all three outputs.
 /// </summary>
 internal static unsafe void QueryCacheSizesIntel(int* l1, int* l2, int* l3, int max_std_funcs)
 {

@@ -347,8 +347,8 @@ internal partial class Module1
     }
     internal static unsafe Eigen.GenericMatrix* CopyAssignRi(Eigen.GenericMatrix* self, Eigen.ReflectFlag* other)
     {
-        // Only the first byte of other acts as the flag. When it is set, InitAssignment runs before AssignSparseToSparse, and
-        // AssignSparseToSparse always runs, so the order matters when both are called.
+        // Only the first byte of other acts as the flag. When it is set, InitAssignment runs before
+        // AssignSparseToSparse, and AssignSparseToSparse always runs, so the order matters when both are called.
         if (((bool*)other)[0])
         {
             InitAssignment(self, (Eigen.ReflectInfo*)other);
@@ -358,7 +358,8 @@ internal partial class Module1
     }
     internal static unsafe Eigen.GenericMatrix* CopyAssignRk(Eigen.GenericMatrix* self, Eigen.RotateFlag* other)
     {
-        // The first byte works as a flag that adds the InitAssignment step ahead of AssignSparseToSparse, and AssignSparseToSparse always runs.
+        // The first byte works as a flag that adds the InitAssignment step ahead of AssignSparseToSparse,
+        // and AssignSparseToSparse always runs.
         if (((bool*)other)[0])
         {
             InitAssignment(self, (Eigen.RotateInfo*)other);
@@ -368,7 +369,8 @@ internal partial class Module1
     }
     internal static unsafe Eigen.GenericMatrix* CopyAssignRm(Eigen.GenericMatrix* self, Eigen.ScaleFlag* other)
     {
-        // The first byte works as a flag that adds the InitAssignment step ahead of AssignSparseToSparse, and AssignSparseToSparse always runs.
+        // The first byte works as a flag that adds the InitAssignment step ahead of AssignSparseToSparse,
+        // and AssignSparseToSparse always runs.
         if (((bool*)other)[0])
         {
             InitAssignment(self, (Eigen.ScaleInfo*)other);
@@ -770,8 +772,8 @@ internal partial class Module1
     }
     internal static unsafe void ReserveCapacity(std.CdContainer* self, ulong _Newcapacity)
     {
-        // Capacities above this bound call ThrowVectorTooLong before ReallocateExactly. ReallocateExactly is still reached afterwards if ThrowVectorTooLong
-        // returns.
+        // Capacities above this bound call ThrowVectorTooLong before ReallocateExactly. ReallocateExactly is
+        // still reached afterwards if ThrowVectorTooLong returns.
         if (_Newcapacity > 256204778801521550ul)
         {
             ThrowVectorTooLong();
